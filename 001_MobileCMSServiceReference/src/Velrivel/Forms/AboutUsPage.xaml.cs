@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using MobileCMS_DTO.Objects;
+using Velrivel.Core.PCL;
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Layouts;
+using Microsoft.Maui.Platform;
+using Velrivel.Core;
+
+namespace Velrivel.Forms
+{
+    public partial class AboutUsPage : ContentPage
+    {
+        /// <summary>
+        /// Builds the about page from the embedded HTML template. It picks a product label and
+        /// localized copy from the configured AppType.
+        /// </summary>
+        public AboutUsPage()
+        {
+            InitializeComponent();
+
+            // This page's own assembly, where the embedded template resource is looked up.
+            var assembly = IntrospectionExtensions.GetTypeInfo(typeof(AboutUsPage)).Assembly;
+            AppConfig appConfig = DependencyService.Get<IAppConfig>().GetAppConfig();
+            ILocalization localization = DependencyService.Get<ILocalization>();
+            string content = ResourceLoader.GetEmbeddedResourceString(assembly, "Resources.templates.aboutus.html");
+            // Fallback label, with empty copy, for any AppType not matched below.
+            string appTypeOws = "Velrivel";
+            string aboutCopy = "";
+            if (appConfig.AppType == AppType.Gym)
+            {
+                appTypeOws = "Gym Apps";
+                aboutCopy = localization.GetString("about_gymapps");
+            }
+            if (appConfig.AppType == AppType.Bizz)
+            {
+                appTypeOws = "LanvoNex";
+                aboutCopy = localization.GetString("about_business");
+            }
+            if (appConfig.AppType == AppType.Union)
+            {
+                appTypeOws = "Verenigingen Apps";
+                aboutCopy = localization.GetString("about_union");
+            }
+            // Milato deliberately shares the Gym label and the about_gymapps text.
+            if (appConfig.AppType == AppType.Milato)
+            {
+                appTypeOws = "Gym Apps";
+                aboutCopy = localization.GetString("about_gymapps");
+            }
+            if (appConfig.AppType == AppType.Recruitment)
+            {
+                appTypeOws = "Recruit Apps";
+                aboutCopy = localization.GetString("about_recruit");
+            }
+            if (appConfig.AppType == AppType.BuildingProjects)
+            {
+                appTypeOws = "Nieuwbouw Apps";
+                aboutCopy = localization.GetString("about_building");
+            }
+            if (appConfig.AppType == AppType.Swim)
+            {
+                appTypeOws = "Zwem Apps";
+                aboutCopy = localization.GetString("about_swim");
+            }
+            if (appConfig.AppType == AppType.Funeral)
+            {
+                appTypeOws = "Prisarex";
+                aboutCopy = localization.GetString("about_funeral");
+            }
+            aboutCopy += "<br /><br />";
+            aboutCopy += "<strong>Velrivel B.V.</strong><br />";
+            // The product label is passed as format argument 0 to the localized about_velrivel
+            // string.
+            aboutCopy += string.Format(localization.GetString("about_velrivel"), appTypeOws);
+
+            // Square brackets in the template become curly braces before the HTML is handed to the
+            // WebView.
+            content = content.Replace("[", "{");
+            content = content.Replace("]", "}");
+
+
+            HtmlWebViewSource source = new HtmlWebViewSource();
+            source.Html = content;
+            webtest.Source = source;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Threading.Tasks;
+using Microsoft.Maui.Controls;
+
+namespace Velrivel.Forms
+{
+    public class SlideLeftTriggerAction : TriggerAction<VisualElement>
+    {
+        public SlideLeftTriggerAction()
+        {
+        }
+
+        protected override void Invoke(VisualElement visual)
+        {
+            this.FadeIn(visual);
+
+        }
+
+        async void FadeIn(VisualElement visual)
+        {
+            visual.Opacity = 0;
+            await Task.Delay(50);
+            // Slides left by the element's own width, keeping its current vertical translation,
+            // over 250 ms.
+            await visual.TranslateTo(0-visual.Width, visual.TranslationY, 250, Microsoft.Maui.Easing.Linear);
+        }
+
+    }
+}

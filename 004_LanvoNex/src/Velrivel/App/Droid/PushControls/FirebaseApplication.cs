@@ -1,0 +1,32 @@
+using System;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Plugin.FirebasePushNotification;
+using LanvoNex.Platforms.Android.Implementations;
+using AndroidX.Core.App;
+
+namespace Velrivel.App.Droid.PushControls
+{
+    public class FirebaseApplication : Application
+    {
+        private UserDataImplementation userData = new UserDataImplementation();
+        public FirebaseApplication(IntPtr handle, JniHandleOwnership transer) : base(handle, transer) { }
+
+        public override void OnCreate()
+        {
+            base.OnCreate();
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
+            {
+                // Channels exist only from Android 8. This id must equal
+                // NotificationService.CHANNEL_ID.
+                FirebasePushNotificationManager.DefaultNotificationChannelId = "FirebasePushNotificationChannel";
+                FirebasePushNotificationManager.DefaultNotificationChannelName = "General";
+            }
+
+            // Runs once per process, before any push is handled.
+            FirebasePushNotificationManager.Initialize(this, false, true, true);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.OS;
+using Firebase.Messaging;
+using Microsoft.Maui.Controls;
+using Application = Android.App.Application;
+using Bundle = Android.OS.Bundle;
+using Context = Android.Content.Context;
+using Thread = System.Threading.Thread;
+using Velrivel.Views.Helper.Interfaces;
+using Velrivel.Core.Utils;
+
+
+namespace Velrivel.App.Droid.PushControls
+{
+    /// <summary>
+    /// Exported with the messaging intent filter so Firebase can deliver events to this service.
+    /// </summary>
+    [Service(Exported = true, Enabled = true)]
+    [IntentFilter(new[] { "com.google.firebase.MESSAGING_EVENT" })]
+    public class LanvoNexFirebaseService : FirebaseMessagingService
+    {
+        private readonly INotificationService _notificationService;
+
+        public LanvoNexFirebaseService()
+        {
+            _notificationService = new NotificationService();
+        }
+
+        // A new token means the device must be registered again.
+        public override void OnNewToken(string token)
+        {
+            base.OnNewToken(token);
+            _notificationService?.PushRegistrationHelper();
+        }
+
+        // Data-only messages have no notification part and are ignored here.
+        public override void OnMessageReceived(RemoteMessage message)
+        {
+            base.OnMessageReceived(message);
+            var notification = message.GetNotification();
+            if (notification != null)
+            {
+                _notificationService.ShowNotification(notification.Title, notification.Body, message.Data);
+            }
+        }
+    }
+}
