@@ -1,7 +1,76 @@
-// Stand-in for the app's back end: the MobileCMS SOAP operations (filled in by the service-client work).
+// Stand-in for the app's back end: the MobileCMS SOAP operations the project's code calls. Requests
+// are read and results written with the service reference's own data contracts, typed as
+// IMobileCMSService declares them; each operation is one entry in the table below.
+using System.Collections.Concurrent;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Text;
+using System.Xml;
+using MobileCMSServiceReference;
+
 namespace LanvoNex.Stubs.Backend;
 
-public sealed class MobileCmsService(BackendServer server)
+public sealed class MobileCmsService
 {
-    public string Handle(string action, string envelope) => throw new NotSupportedException(action);
+    static readonly string Namespace = typeof(IMobileCMSService).GetCustomAttribute<ServiceContractAttribute>()!.Namespace;
+
+    readonly Dictionary<string, Func<object, object>> operations = new();
+
+    /// <summary>Every message received through AppLog, in arrival order.</summary>
+    public ConcurrentQueue<AppLogRequest.AppLogMessage> AppLogMessages { get; } = new();
+
+    public MobileCmsService(BackendServer server)
+    {
+        operations["AppLog"] = request => AppLog((AppLogRequest)request);
+    }
+
+    AppLogResult AppLog(AppLogRequest request)
+    {
+        foreach (var message in request.Messages ?? [])
+        {
+            AppLogMessages.Enqueue(message);
+            var metaData = string.Join(", ", (message.MetaData ?? []).Select(pair => pair.Key + "=" + pair.Value));
+            Console.WriteLine($"AppLog: app {request.AppId} branch {request.BranchId} device {message.DeviceId} {message.Date:O} {message.Type}"
+                + $" section {message.SectionId}/{message.SectionType} subsection {message.SubSectionId}/{message.SubSectionType} [{metaData}]");
+        }
+        return new AppLogResult();
+    }
+
+    /// <summary>Answers one SOAP 1.1 call: the action names the operation, the body holds its request.</summary>
+    public string Handle(string action, string envelope)
+    {
+        var name = action[(action.LastIndexOf('/') + 1)..];
+        if (!operations.TryGetValue(name, out var operation)) throw new NotSupportedException(action);
+        var requestType = typeof(IMobileCMSService).GetMethod("Begin" + name)!.GetParameters()[0].ParameterType;
+        var resultType = typeof(IMobileCMSService).GetMethod("End" + name)!.ReturnType;
+        object request;
+        using (var message = Message.CreateMessage(XmlReader.Create(new StringReader(envelope)), int.MaxValue, MessageVersion.Soap11))
+        using (var body = message.GetReaderAtBodyContents())
+        {
+            body.ReadStartElement(name, Namespace);
+            body.MoveToContent();
+            request = new DataContractSerializer(requestType, body.LocalName, body.NamespaceURI).ReadObject(body)!;
+        }
+        // No action header: SOAP 1.1 without WS-Addressing carries none in a reply.
+        var reply = Message.CreateMessage(MessageVersion.Soap11, (string)null, new ResultWriter(name, resultType, operation(request)));
+        var text = new StringBuilder();
+        using (var writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true }))
+        {
+            reply.WriteMessage(writer);
+        }
+        return text.ToString();
+    }
+
+    /// <summary>Writes the wrapped reply body: &lt;{Op}Response&gt;&lt;{Op}Result&gt;...&lt;/{Op}Result&gt;&lt;/{Op}Response&gt;.</summary>
+    sealed class ResultWriter(string name, Type resultType, object result) : BodyWriter(true)
+    {
+        protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
+        {
+            writer.WriteStartElement(name + "Response", Namespace);
+            new DataContractSerializer(resultType, name + "Result", Namespace).WriteObject(writer, result);
+            writer.WriteEndElement();
+        }
+    }
 }

@@ -1,8 +1,6 @@
 namespace MobileCMSServiceReference {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
         private System.IAsyncResult OnBeginGetContentAttributes(object[] inValues, System.AsyncCallback callback, object asyncState) {
             GetContentAttributesRequest inValue = ((GetContentAttributesRequest)(inValues[0]));

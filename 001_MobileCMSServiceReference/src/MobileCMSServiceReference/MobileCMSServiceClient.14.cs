@@ -1,8 +1,6 @@
 #pragma warning disable CS1591
 
 namespace MobileCMSServiceReference {
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
 
         /// <summary>

@@ -10,8 +10,6 @@
 namespace MobileCMSServiceReference {
     using System;
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
         
         public void GetAssurancePersonalInfoAsync(GetAssurancePersonalInfoRequest request) {

@@ -1,8 +1,812 @@
 namespace MobileCMSServiceReference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
+        protected override IMobileCMSService CreateChannel() {
+            return new MobileCMSServiceClientChannel(this);
+        }
+        
         private partial class MobileCMSServiceClientChannel : System.ServiceModel.ClientBase<IMobileCMSService>.ChannelBase<IMobileCMSService>, IMobileCMSService {
+            public MobileCMSServiceClientChannel(System.ServiceModel.ClientBase<IMobileCMSService> client) : 
+                    base(client) {
+            }
+            
+            public System.IAsyncResult BeginGetTourSubmission(GetTourSubmissionRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetTourSubmission", _args, callback, asyncState);
+            }
+            
+            public GetTourSubmissionResult EndGetTourSubmission(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetTourSubmissionResult)(base.EndInvoke("GetTourSubmission", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginPostTourSubmission(PostTourSubmissionRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("PostTourSubmission", _args, callback, asyncState);
+            }
+            
+            public PostTourSubmissionResult EndPostTourSubmission(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((PostTourSubmissionResult)(base.EndInvoke("PostTourSubmission", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLoadChats(LoadChatsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LoadChats", _args, callback, asyncState);
+            }
+            
+            public LoadChatsResult EndLoadChats(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LoadChatsResult)(base.EndInvoke("LoadChats", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLoadChat(LoadChatRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LoadChat", _args, callback, asyncState);
+            }
+            
+            public LoadChatResult EndLoadChat(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LoadChatResult)(base.EndInvoke("LoadChat", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLoadChatMessage(LoadChatMessageRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LoadChatMessage", _args, callback, asyncState);
+            }
+            
+            public LoadChatMessageResult EndLoadChatMessage(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LoadChatMessageResult)(base.EndInvoke("LoadChatMessage", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginMuteChat(MuteChatRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("MuteChat", _args, callback, asyncState);
+            }
+            
+            public MuteChatResult EndMuteChat(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((MuteChatResult)(base.EndInvoke("MuteChat", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLoadChatMessagesPaged(LoadChatMessagesPagedRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LoadChatMessagesPaged", _args, callback, asyncState);
+            }
+            
+            public LoadChatMessagesPagedResult EndLoadChatMessagesPaged(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LoadChatMessagesPagedResult)(base.EndInvoke("LoadChatMessagesPaged", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginMarkChatAsRead(MarkChatAsReadRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("MarkChatAsRead", _args, callback, asyncState);
+            }
+            
+            public MarkChatAsReadResult EndMarkChatAsRead(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((MarkChatAsReadResult)(base.EndInvoke("MarkChatAsRead", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginSendChatMessage(SendChatMessageRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("SendChatMessage", _args, callback, asyncState);
+            }
+            
+            public SendChatMessageResult EndSendChatMessage(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((SendChatMessageResult)(base.EndInvoke("SendChatMessage", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginSetChatStatus(SetChatStatusRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("SetChatStatus", _args, callback, asyncState);
+            }
+            
+            public SetChatStatusResult EndSetChatStatus(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((SetChatStatusResult)(base.EndInvoke("SetChatStatus", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginDeleteChatMessage(DeleteChatMessageRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("DeleteChatMessage", _args, callback, asyncState);
+            }
+            
+            public DeleteChatMessageResult EndDeleteChatMessage(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((DeleteChatMessageResult)(base.EndInvoke("DeleteChatMessage", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginCreateChat(CreateChatRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("CreateChat", _args, callback, asyncState);
+            }
+            
+            public CreateChatResult EndCreateChat(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((CreateChatResult)(base.EndInvoke("CreateChat", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginAddChatParticipants(AddChatParticipantsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("AddChatParticipants", _args, callback, asyncState);
+            }
+            
+            public AddChatParticipantsResult EndAddChatParticipants(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((AddChatParticipantsResult)(base.EndInvoke("AddChatParticipants", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginDeleteChatParticipants(DeleteChatParticipantsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("DeleteChatParticipants", _args, callback, asyncState);
+            }
+            
+            public DeleteChatParticipantsResult EndDeleteChatParticipants(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((DeleteChatParticipantsResult)(base.EndInvoke("DeleteChatParticipants", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetChatContacts(GetChatContactsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetChatContacts", _args, callback, asyncState);
+            }
+            
+            public GetChatContactsResult EndGetChatContacts(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetChatContactsResult)(base.EndInvoke("GetChatContacts", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginHideChatForUser(HideChatForUserRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("HideChatForUser", _args, callback, asyncState);
+            }
+            
+            public HideChatForUserResult EndHideChatForUser(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((HideChatForUserResult)(base.EndInvoke("HideChatForUser", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginEditChatName(EditChatNameRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("EditChatName", _args, callback, asyncState);
+            }
+            
+            public EditChatNameResult EndEditChatName(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((EditChatNameResult)(base.EndInvoke("EditChatName", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginSaveCultureSettings(SaveCultureSettingsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("SaveCultureSettings", _args, callback, asyncState);
+            }
+            
+            public SaveCultureSettingsResult EndSaveCultureSettings(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((SaveCultureSettingsResult)(base.EndInvoke("SaveCultureSettings", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginIsActiveDirectoryUser(IsActiveDirectoryRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("IsActiveDirectoryUser", _args, callback, asyncState);
+            }
+            
+            public IsActiveDirectoryUserResult EndIsActiveDirectoryUser(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((IsActiveDirectoryUserResult)(base.EndInvoke("IsActiveDirectoryUser", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaLessons(GetBravezaLessonsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaLessons", _args, callback, asyncState);
+            }
+            
+            public GetBravezaLessonsResult EndGetBravezaLessons(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaLessonsResult)(base.EndInvoke("GetBravezaLessons", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaLocationLessons(GetBravezaLocationLessonsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaLocationLessons", _args, callback, asyncState);
+            }
+            
+            public GetBravezaLocationLessonsResult EndGetBravezaLocationLessons(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaLocationLessonsResult)(base.EndInvoke("GetBravezaLocationLessons", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaCustomersByType(GetBravezaCustomersByTypeRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaCustomersByType", _args, callback, asyncState);
+            }
+            
+            public GetBravezaCustomersByTypeResult EndGetBravezaCustomersByType(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaCustomersByTypeResult)(base.EndInvoke("GetBravezaCustomersByType", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaBookableLessonsForCustomer(GetBravezaBookableLessonsForCustomerRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaBookableLessonsForCustomer", _args, callback, asyncState);
+            }
+            
+            public GetBravezaBookableLessonsForCustomerResult EndGetBravezaBookableLessonsForCustomer(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaBookableLessonsForCustomerResult)(base.EndInvoke("GetBravezaBookableLessonsForCustomer", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaBookedLessons(GetBravezaBookedLessonsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaBookedLessons", _args, callback, asyncState);
+            }
+            
+            public GetBravezaBookedLessonsResult EndGetBravezaBookedLessons(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaBookedLessonsResult)(base.EndInvoke("GetBravezaBookedLessons", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaParticipants(GetBravezaParticipantsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaParticipants", _args, callback, asyncState);
+            }
+            
+            public GetBravezaParticipantsResult EndGetBravezaParticipants(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaParticipantsResult)(base.EndInvoke("GetBravezaParticipants", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginBookBravezaLessonAndPresence(BookBravezaLessonAndPresenceRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("BookBravezaLessonAndPresence", _args, callback, asyncState);
+            }
+            
+            public BookBravezaLessonAndPresenceResult EndBookBravezaLessonAndPresence(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((BookBravezaLessonAndPresenceResult)(base.EndInvoke("BookBravezaLessonAndPresence", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaAccessByQR(GetBravezaAccessByQRRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaAccessByQR", _args, callback, asyncState);
+            }
+            
+            public GetBravezaAccessByQRResult EndGetBravezaAccessByQR(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaAccessByQRResult)(base.EndInvoke("GetBravezaAccessByQR", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginPostBravezaMembership(PostBravezaMembershipRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("PostBravezaMembership", _args, callback, asyncState);
+            }
+            
+            public PostBravezaMembershipResult EndPostBravezaMembership(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((PostBravezaMembershipResult)(base.EndInvoke("PostBravezaMembership", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaMembership(GetBravezaMembershipRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaMembership", _args, callback, asyncState);
+            }
+            
+            public GetBravezaMembershipResult EndGetBravezaMembership(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaMembershipResult)(base.EndInvoke("GetBravezaMembership", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginBravezaMembershipsCancel(BravezaMembershipsCancelRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("BravezaMembershipsCancel", _args, callback, asyncState);
+            }
+            
+            public BravezaMembershipsCancelResult EndBravezaMembershipsCancel(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((BravezaMembershipsCancelResult)(base.EndInvoke("BravezaMembershipsCancel", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaMembershipsCancelReasons(GetBravezaMembershipsCancelReasonsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaMembershipsCancelReasons", _args, callback, asyncState);
+            }
+            
+            public GetBravezaMembershipsCancelReasonsResult EndGetBravezaMembershipsCancelReasons(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaMembershipsCancelReasonsResult)(base.EndInvoke("GetBravezaMembershipsCancelReasons", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaMembershipDefinition(GetBravezaMembershipDefinitionRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaMembershipDefinition", _args, callback, asyncState);
+            }
+            
+            public GetBravezaMembershipDefinitionResult EndGetBravezaMembershipDefinition(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaMembershipDefinitionResult)(base.EndInvoke("GetBravezaMembershipDefinition", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBravezaLocations(GetBravezaLocationsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBravezaLocations", _args, callback, asyncState);
+            }
+            
+            public GetBravezaLocationsResult EndGetBravezaLocations(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBravezaLocationsResult)(base.EndInvoke("GetBravezaLocations", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginRegisterOAuthUser(RegisterOAuthUserRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("RegisterOAuthUser", _args, callback, asyncState);
+            }
+            
+            public RegisterOAuthUserResult EndRegisterOAuthUser(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((RegisterOAuthUserResult)(base.EndInvoke("RegisterOAuthUser", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBlobBaseUrl(GetBlobBaseUrlRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBlobBaseUrl", _args, callback, asyncState);
+            }
+            
+            public GetBlobBaseUrlResult EndGetBlobBaseUrl(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBlobBaseUrlResult)(base.EndInvoke("GetBlobBaseUrl", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetBooking(GetBookingRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetBooking", _args, callback, asyncState);
+            }
+            
+            public GetBookingResult EndGetBooking(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetBookingResult)(base.EndInvoke("GetBooking", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetAvailableBookingProducts(GetAvailableBookingProductsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetAvailableBookingProducts", _args, callback, asyncState);
+            }
+            
+            public GetAvailableBookingProductsResult EndGetAvailableBookingProducts(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetAvailableBookingProductsResult)(base.EndInvoke("GetAvailableBookingProducts", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginAddProductsToBooking(AddProductsToBookingRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("AddProductsToBooking", _args, callback, asyncState);
+            }
+            
+            public AddProductsToBookingResult EndAddProductsToBooking(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((AddProductsToBookingResult)(base.EndInvoke("AddProductsToBooking", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLoadGroupsForProfileList(LoadGroupsForProfileList request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LoadGroupsForProfileList", _args, callback, asyncState);
+            }
+            
+            public LoadGroupsForProfileListResult EndLoadGroupsForProfileList(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LoadGroupsForProfileListResult)(base.EndInvoke("LoadGroupsForProfileList", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLoadProfiles(LoadProfilesRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LoadProfiles", _args, callback, asyncState);
+            }
+            
+            public LoadProfilesResult EndLoadProfiles(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LoadProfilesResult)(base.EndInvoke("LoadProfiles", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginSaveProfile(SaveProfileRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("SaveProfile", _args, callback, asyncState);
+            }
+            
+            public SaveProfileResult EndSaveProfile(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((SaveProfileResult)(base.EndInvoke("SaveProfile", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginUpdateWordpressContent(UpdateWordpressContentRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("UpdateWordpressContent", _args, callback, asyncState);
+            }
+            
+            public UpdateWordpressContentResult EndUpdateWordpressContent(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((UpdateWordpressContentResult)(base.EndInvoke("UpdateWordpressContent", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetRecranetOrganizationId(GetRecranetOrganizationIdRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetRecranetOrganizationId", _args, callback, asyncState);
+            }
+            
+            public GetRecranetOrganizationIdResult EndGetRecranetOrganizationId(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetRecranetOrganizationIdResult)(base.EndInvoke("GetRecranetOrganizationId", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginPing(System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[0];
+                return base.BeginInvoke("Ping", _args, callback, asyncState);
+            }
+            
+            public void EndPing(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                base.EndInvoke("Ping", _args, result);
+            }
+            
+            public System.IAsyncResult BeginGetVersion(System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[0];
+                return base.BeginInvoke("GetVersion", _args, callback, asyncState);
+            }
+            
+            public string EndGetVersion(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((string)(base.EndInvoke("GetVersion", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginTestService(TestServiceRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("TestService", _args, callback, asyncState);
+            }
+            
+            public TestServiceResult EndTestService(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((TestServiceResult)(base.EndInvoke("TestService", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetSignalRPath(GetSignalRPathRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetSignalRPath", _args, callback, asyncState);
+            }
+            
+            public GetSignalRPathResult EndGetSignalRPath(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetSignalRPathResult)(base.EndInvoke("GetSignalRPath", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLLVSAuthenticate(AuthenticateRequest1 request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LLVSAuthenticate", _args, callback, asyncState);
+            }
+            
+            public AuthenticateResult1 EndLLVSAuthenticate(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((AuthenticateResult1)(base.EndInvoke("LLVSAuthenticate", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLLVSGetFamilyData(LLVSGetFamilyDataRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LLVSGetFamilyData", _args, callback, asyncState);
+            }
+            
+            public LLVSGetFamilyDataResult EndLLVSGetFamilyData(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LLVSGetFamilyDataResult)(base.EndInvoke("LLVSGetFamilyData", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLLVSGetPersonOverview(LLVSGetPersonOverviewRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LLVSGetPersonOverview", _args, callback, asyncState);
+            }
+            
+            public LLVSGetPersonOverviewResult EndLLVSGetPersonOverview(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LLVSGetPersonOverviewResult)(base.EndInvoke("LLVSGetPersonOverview", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLLVSGetPersonLessengroupDetail(LLVSGetPersonLessengroupDetailRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LLVSGetPersonLessengroupDetail", _args, callback, asyncState);
+            }
+            
+            public LLVSGetPersonLessengroupDetailResult EndLLVSGetPersonLessengroupDetail(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LLVSGetPersonLessengroupDetailResult)(base.EndInvoke("LLVSGetPersonLessengroupDetail", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLLVSCancelNextLesson(LLVSCancelNextLessonRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LLVSCancelNextLesson", _args, callback, asyncState);
+            }
+            
+            public LLVSCancelNextLessonResult EndLLVSCancelNextLesson(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LLVSCancelNextLessonResult)(base.EndInvoke("LLVSCancelNextLesson", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginLLVSGetSubscriptionInfo(LLVSGetSubscriptionInfoRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("LLVSGetSubscriptionInfo", _args, callback, asyncState);
+            }
+            
+            public LLVSGetSubscriptionInfoResult EndLLVSGetSubscriptionInfo(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((LLVSGetSubscriptionInfoResult)(base.EndInvoke("LLVSGetSubscriptionInfo", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetStaticMap(GetStaticMapRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetStaticMap", _args, callback, asyncState);
+            }
+            
+            public GetStaticMapResult EndGetStaticMap(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetStaticMapResult)(base.EndInvoke("GetStaticMap", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginQueryNotifications(QueryNotificationsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("QueryNotifications", _args, callback, asyncState);
+            }
+            
+            public QueryNotificationsResult EndQueryNotifications(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((QueryNotificationsResult)(base.EndInvoke("QueryNotifications", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetPolls(GetPollsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetPolls", _args, callback, asyncState);
+            }
+            
+            public GetPollsResult EndGetPolls(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetPollsResult)(base.EndInvoke("GetPolls", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetActiveContentApprovalItems(GetActiveContentApprovalItemsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetActiveContentApprovalItems", _args, callback, asyncState);
+            }
+            
+            public GetActiveContentApprovalItemsResult EndGetActiveContentApprovalItems(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetActiveContentApprovalItemsResult)(base.EndInvoke("GetActiveContentApprovalItems", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginSubmitPoll(SubmitPollRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("SubmitPoll", _args, callback, asyncState);
+            }
+            
+            public SubmitPollResult EndSubmitPoll(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((SubmitPollResult)(base.EndInvoke("SubmitPoll", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetContentItems(GetContentItemsRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetContentItems", _args, callback, asyncState);
+            }
+            
+            public GetContentItemsResult EndGetContentItems(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetContentItemsResult)(base.EndInvoke("GetContentItems", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetContentItemsEx(GetContentItemsRequestEx request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetContentItemsEx", _args, callback, asyncState);
+            }
+            
+            public GetContentItemsResult EndGetContentItemsEx(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetContentItemsResult)(base.EndInvoke("GetContentItemsEx", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetContentItemsForWall(GetContentItemsForWallRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetContentItemsForWall", _args, callback, asyncState);
+            }
+            
+            public GetContentItemsResult EndGetContentItemsForWall(System.IAsyncResult result)
+            {
+                object[] _args = new object[0];
+                return ((GetContentItemsResult)(base.EndInvoke("GetContentItemsForWall", _args, result)));
+            }
+            
+            public System.IAsyncResult BeginGetContentItemsForNotificationCenter(GetContentItemsForNotificationCenterRequest request, System.AsyncCallback callback, object asyncState)
+            {
+                object[] _args = new object[1];
+                _args[0] = request;
+                return base.BeginInvoke("GetContentItemsForNotificationCenter", _args, callback, asyncState);
+            }
+            
             public GetContentItemsForNotificationCenterResult EndGetContentItemsForNotificationCenter(System.IAsyncResult result)
             {
                 object[] _args = new object[0];

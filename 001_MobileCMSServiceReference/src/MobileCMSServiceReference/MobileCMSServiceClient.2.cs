@@ -15,7 +15,7 @@ namespace MobileCMSServiceReference {
         /// this contract, or ClientBase throws when the client is built.
         /// </summary>
         public MobileCMSServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(GetBindingForEndpoint(endpointConfigurationName), GetEndpointAddress(endpointConfigurationName)) {
         }
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace MobileCMSServiceReference {
         /// string, which must parse as an absolute URI.
         /// </summary>
         public MobileCMSServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(GetBindingForEndpoint(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         /// <summary>
@@ -31,7 +31,7 @@ namespace MobileCMSServiceReference {
         /// headers can travel with the address.
         /// </summary>
         public MobileCMSServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(GetBindingForEndpoint(endpointConfigurationName), remoteAddress) {
         }
         
         /// <summary>
@@ -40,6 +40,21 @@ namespace MobileCMSServiceReference {
         /// </summary>
         public MobileCMSServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
+        }
+        
+        // .NET's WCF client reads no configuration file, so an endpoint configuration name selects
+        // the binding the service is published with: plain SOAP 1.1 over HTTP.
+        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(string endpointConfigurationName) {
+            System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
+            result.MaxBufferSize = int.MaxValue;
+            result.MaxReceivedMessageSize = int.MaxValue;
+            result.AllowCookies = true;
+            return result;
+        }
+        
+        // The reference holds no service address; the app's configuration supplies it (remoteAddress).
+        private static System.ServiceModel.EndpointAddress GetEndpointAddress(string endpointConfigurationName) {
+            throw new System.InvalidOperationException(string.Format("No address is configured for endpoint \'{0}\'; pass the service address as remoteAddress.", endpointConfigurationName));
         }
         
         /// <summary>

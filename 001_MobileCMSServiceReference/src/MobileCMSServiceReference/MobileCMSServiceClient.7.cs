@@ -2,8 +2,6 @@ namespace MobileCMSServiceReference {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MobileCMSServiceClient : System.ServiceModel.ClientBase<IMobileCMSService>, IMobileCMSService {
         private void OnTestServiceCompleted(object state) {
             if ((this.TestServiceCompleted != null)) {
@@ -77,279 +75,279 @@ namespace MobileCMSServiceReference {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginSYVOVELAuthenticate(AuthenticateRequest1 request, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginSYVOVELAuthenticate(request, callback, asyncState);
+        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginLLVSAuthenticate(AuthenticateRequest1 request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSAuthenticate(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        AuthenticateResult1 MobileCMSServiceReference.IMobileCMSService.EndSYVOVELAuthenticate(System.IAsyncResult result) {
-            return base.Channel.EndSYVOVELAuthenticate(result);
+        AuthenticateResult1 MobileCMSServiceReference.IMobileCMSService.EndLLVSAuthenticate(System.IAsyncResult result) {
+            return base.Channel.EndLLVSAuthenticate(result);
         }
         
-        private System.IAsyncResult OnBeginSYVOVELAuthenticate(object[] inValues, System.AsyncCallback callback, object asyncState) {
+        private System.IAsyncResult OnBeginLLVSAuthenticate(object[] inValues, System.AsyncCallback callback, object asyncState) {
             AuthenticateRequest1 inValue0 = ((AuthenticateRequest1)(inValues[0]));
-            return ((IMobileCMSService)(this)).BeginSYVOVELAuthenticate(inValue0, callback, asyncState);
+            return ((IMobileCMSService)(this)).BeginLLVSAuthenticate(inValue0, callback, asyncState);
         }
         
-        private object[] OnEndSYVOVELAuthenticate(System.IAsyncResult result) {
-            AuthenticateResult1 retVal = ((IMobileCMSService)(this)).EndSYVOVELAuthenticate(result);
+        private object[] OnEndLLVSAuthenticate(System.IAsyncResult result) {
+            AuthenticateResult1 retVal = ((IMobileCMSService)(this)).EndLLVSAuthenticate(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnSYVOVELAuthenticateCompleted(object state) {
-            if ((this.SYVOVELAuthenticateCompleted != null)) {
+        private void OnLLVSAuthenticateCompleted(object state) {
+            if ((this.LLVSAuthenticateCompleted != null)) {
                 System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SYVOVELAuthenticateCompleted(this, new SYVOVELAuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LLVSAuthenticateCompleted(this, new LLVSAuthenticateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SYVOVELAuthenticateAsync(AuthenticateRequest1 request) {
-            this.SYVOVELAuthenticateAsync(request, null);
+        public void LLVSAuthenticateAsync(AuthenticateRequest1 request) {
+            this.LLVSAuthenticateAsync(request, null);
         }
         
-        public void SYVOVELAuthenticateAsync(AuthenticateRequest1 request, object userState) {
-            if ((this.onBeginSYVOVELAuthenticateDelegate == null)) {
-                this.onBeginSYVOVELAuthenticateDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSYVOVELAuthenticate);
+        public void LLVSAuthenticateAsync(AuthenticateRequest1 request, object userState) {
+            if ((this.onBeginLLVSAuthenticateDelegate == null)) {
+                this.onBeginLLVSAuthenticateDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSAuthenticate);
             }
-            if ((this.onEndSYVOVELAuthenticateDelegate == null)) {
-                this.onEndSYVOVELAuthenticateDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSYVOVELAuthenticate);
+            if ((this.onEndLLVSAuthenticateDelegate == null)) {
+                this.onEndLLVSAuthenticateDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSAuthenticate);
             }
-            if ((this.onSYVOVELAuthenticateCompletedDelegate == null)) {
-                this.onSYVOVELAuthenticateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSYVOVELAuthenticateCompleted);
+            if ((this.onLLVSAuthenticateCompletedDelegate == null)) {
+                this.onLLVSAuthenticateCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSAuthenticateCompleted);
             }
-            base.InvokeAsync(this.onBeginSYVOVELAuthenticateDelegate, new object[] {
-                        request}, this.onEndSYVOVELAuthenticateDelegate, this.onSYVOVELAuthenticateCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLLVSAuthenticateDelegate, new object[] {
+                        request}, this.onEndLLVSAuthenticateDelegate, this.onLLVSAuthenticateCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginSYVOVELGetFamilyData(SYVOVELGetFamilyDataRequest request, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginSYVOVELGetFamilyData(request, callback, asyncState);
+        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginLLVSGetFamilyData(LLVSGetFamilyDataRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSGetFamilyData(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SYVOVELGetFamilyDataResult MobileCMSServiceReference.IMobileCMSService.EndSYVOVELGetFamilyData(System.IAsyncResult result) {
-            return base.Channel.EndSYVOVELGetFamilyData(result);
+        LLVSGetFamilyDataResult MobileCMSServiceReference.IMobileCMSService.EndLLVSGetFamilyData(System.IAsyncResult result) {
+            return base.Channel.EndLLVSGetFamilyData(result);
         }
         
-        private System.IAsyncResult OnBeginSYVOVELGetFamilyData(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            SYVOVELGetFamilyDataRequest inValue0 = ((SYVOVELGetFamilyDataRequest)(inValues[0]));
-            return ((IMobileCMSService)(this)).BeginSYVOVELGetFamilyData(inValue0, callback, asyncState);
+        private System.IAsyncResult OnBeginLLVSGetFamilyData(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSGetFamilyDataRequest inValue0 = ((LLVSGetFamilyDataRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSGetFamilyData(inValue0, callback, asyncState);
         }
         
-        private object[] OnEndSYVOVELGetFamilyData(System.IAsyncResult result) {
-            SYVOVELGetFamilyDataResult retVal = ((IMobileCMSService)(this)).EndSYVOVELGetFamilyData(result);
+        private object[] OnEndLLVSGetFamilyData(System.IAsyncResult result) {
+            LLVSGetFamilyDataResult retVal = ((IMobileCMSService)(this)).EndLLVSGetFamilyData(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnSYVOVELGetFamilyDataCompleted(object state) {
-            if ((this.SYVOVELGetFamilyDataCompleted != null)) {
+        private void OnLLVSGetFamilyDataCompleted(object state) {
+            if ((this.LLVSGetFamilyDataCompleted != null)) {
                 System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SYVOVELGetFamilyDataCompleted(this, new SYVOVELGetFamilyDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LLVSGetFamilyDataCompleted(this, new LLVSGetFamilyDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SYVOVELGetFamilyDataAsync(SYVOVELGetFamilyDataRequest request) {
-            this.SYVOVELGetFamilyDataAsync(request, null);
+        public void LLVSGetFamilyDataAsync(LLVSGetFamilyDataRequest request) {
+            this.LLVSGetFamilyDataAsync(request, null);
         }
         
-        public void SYVOVELGetFamilyDataAsync(SYVOVELGetFamilyDataRequest request, object userState) {
-            if ((this.onBeginSYVOVELGetFamilyDataDelegate == null)) {
-                this.onBeginSYVOVELGetFamilyDataDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSYVOVELGetFamilyData);
+        public void LLVSGetFamilyDataAsync(LLVSGetFamilyDataRequest request, object userState) {
+            if ((this.onBeginLLVSGetFamilyDataDelegate == null)) {
+                this.onBeginLLVSGetFamilyDataDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSGetFamilyData);
             }
-            if ((this.onEndSYVOVELGetFamilyDataDelegate == null)) {
-                this.onEndSYVOVELGetFamilyDataDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSYVOVELGetFamilyData);
+            if ((this.onEndLLVSGetFamilyDataDelegate == null)) {
+                this.onEndLLVSGetFamilyDataDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSGetFamilyData);
             }
-            if ((this.onSYVOVELGetFamilyDataCompletedDelegate == null)) {
-                this.onSYVOVELGetFamilyDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSYVOVELGetFamilyDataCompleted);
+            if ((this.onLLVSGetFamilyDataCompletedDelegate == null)) {
+                this.onLLVSGetFamilyDataCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSGetFamilyDataCompleted);
             }
-            base.InvokeAsync(this.onBeginSYVOVELGetFamilyDataDelegate, new object[] {
-                        request}, this.onEndSYVOVELGetFamilyDataDelegate, this.onSYVOVELGetFamilyDataCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLLVSGetFamilyDataDelegate, new object[] {
+                        request}, this.onEndLLVSGetFamilyDataDelegate, this.onLLVSGetFamilyDataCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginSYVOVELGetPersonOverview(SYVOVELGetPersonOverviewRequest request, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginSYVOVELGetPersonOverview(request, callback, asyncState);
+        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginLLVSGetPersonOverview(LLVSGetPersonOverviewRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSGetPersonOverview(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SYVOVELGetPersonOverviewResult MobileCMSServiceReference.IMobileCMSService.EndSYVOVELGetPersonOverview(System.IAsyncResult result) {
-            return base.Channel.EndSYVOVELGetPersonOverview(result);
+        LLVSGetPersonOverviewResult MobileCMSServiceReference.IMobileCMSService.EndLLVSGetPersonOverview(System.IAsyncResult result) {
+            return base.Channel.EndLLVSGetPersonOverview(result);
         }
         
-        private System.IAsyncResult OnBeginSYVOVELGetPersonOverview(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            SYVOVELGetPersonOverviewRequest inValue0 = ((SYVOVELGetPersonOverviewRequest)(inValues[0]));
-            return ((IMobileCMSService)(this)).BeginSYVOVELGetPersonOverview(inValue0, callback, asyncState);
+        private System.IAsyncResult OnBeginLLVSGetPersonOverview(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSGetPersonOverviewRequest inValue0 = ((LLVSGetPersonOverviewRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSGetPersonOverview(inValue0, callback, asyncState);
         }
         
-        private object[] OnEndSYVOVELGetPersonOverview(System.IAsyncResult result) {
-            SYVOVELGetPersonOverviewResult retVal = ((IMobileCMSService)(this)).EndSYVOVELGetPersonOverview(result);
+        private object[] OnEndLLVSGetPersonOverview(System.IAsyncResult result) {
+            LLVSGetPersonOverviewResult retVal = ((IMobileCMSService)(this)).EndLLVSGetPersonOverview(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnSYVOVELGetPersonOverviewCompleted(object state) {
-            if ((this.SYVOVELGetPersonOverviewCompleted != null)) {
+        private void OnLLVSGetPersonOverviewCompleted(object state) {
+            if ((this.LLVSGetPersonOverviewCompleted != null)) {
                 System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SYVOVELGetPersonOverviewCompleted(this, new SYVOVELGetPersonOverviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LLVSGetPersonOverviewCompleted(this, new LLVSGetPersonOverviewCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SYVOVELGetPersonOverviewAsync(SYVOVELGetPersonOverviewRequest request) {
-            this.SYVOVELGetPersonOverviewAsync(request, null);
+        public void LLVSGetPersonOverviewAsync(LLVSGetPersonOverviewRequest request) {
+            this.LLVSGetPersonOverviewAsync(request, null);
         }
         
-        public void SYVOVELGetPersonOverviewAsync(SYVOVELGetPersonOverviewRequest request, object userState) {
-            if ((this.onBeginSYVOVELGetPersonOverviewDelegate == null)) {
-                this.onBeginSYVOVELGetPersonOverviewDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSYVOVELGetPersonOverview);
+        public void LLVSGetPersonOverviewAsync(LLVSGetPersonOverviewRequest request, object userState) {
+            if ((this.onBeginLLVSGetPersonOverviewDelegate == null)) {
+                this.onBeginLLVSGetPersonOverviewDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSGetPersonOverview);
             }
-            if ((this.onEndSYVOVELGetPersonOverviewDelegate == null)) {
-                this.onEndSYVOVELGetPersonOverviewDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSYVOVELGetPersonOverview);
+            if ((this.onEndLLVSGetPersonOverviewDelegate == null)) {
+                this.onEndLLVSGetPersonOverviewDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSGetPersonOverview);
             }
-            if ((this.onSYVOVELGetPersonOverviewCompletedDelegate == null)) {
-                this.onSYVOVELGetPersonOverviewCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSYVOVELGetPersonOverviewCompleted);
+            if ((this.onLLVSGetPersonOverviewCompletedDelegate == null)) {
+                this.onLLVSGetPersonOverviewCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSGetPersonOverviewCompleted);
             }
-            base.InvokeAsync(this.onBeginSYVOVELGetPersonOverviewDelegate, new object[] {
-                        request}, this.onEndSYVOVELGetPersonOverviewDelegate, this.onSYVOVELGetPersonOverviewCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLLVSGetPersonOverviewDelegate, new object[] {
+                        request}, this.onEndLLVSGetPersonOverviewDelegate, this.onLLVSGetPersonOverviewCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginSYVOVELGetPersonLessengroupDetail(SYVOVELGetPersonLessengroupDetailRequest request, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginSYVOVELGetPersonLessengroupDetail(request, callback, asyncState);
+        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginLLVSGetPersonLessengroupDetail(LLVSGetPersonLessengroupDetailRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSGetPersonLessengroupDetail(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SYVOVELGetPersonLessengroupDetailResult MobileCMSServiceReference.IMobileCMSService.EndSYVOVELGetPersonLessengroupDetail(System.IAsyncResult result) {
-            return base.Channel.EndSYVOVELGetPersonLessengroupDetail(result);
+        LLVSGetPersonLessengroupDetailResult MobileCMSServiceReference.IMobileCMSService.EndLLVSGetPersonLessengroupDetail(System.IAsyncResult result) {
+            return base.Channel.EndLLVSGetPersonLessengroupDetail(result);
         }
         
-        private System.IAsyncResult OnBeginSYVOVELGetPersonLessengroupDetail(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            SYVOVELGetPersonLessengroupDetailRequest inValue0 = ((SYVOVELGetPersonLessengroupDetailRequest)(inValues[0]));
-            return ((IMobileCMSService)(this)).BeginSYVOVELGetPersonLessengroupDetail(inValue0, callback, asyncState);
+        private System.IAsyncResult OnBeginLLVSGetPersonLessengroupDetail(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSGetPersonLessengroupDetailRequest inValue0 = ((LLVSGetPersonLessengroupDetailRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSGetPersonLessengroupDetail(inValue0, callback, asyncState);
         }
         
-        private object[] OnEndSYVOVELGetPersonLessengroupDetail(System.IAsyncResult result) {
-            SYVOVELGetPersonLessengroupDetailResult retVal = ((IMobileCMSService)(this)).EndSYVOVELGetPersonLessengroupDetail(result);
+        private object[] OnEndLLVSGetPersonLessengroupDetail(System.IAsyncResult result) {
+            LLVSGetPersonLessengroupDetailResult retVal = ((IMobileCMSService)(this)).EndLLVSGetPersonLessengroupDetail(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnSYVOVELGetPersonLessengroupDetailCompleted(object state) {
-            if ((this.SYVOVELGetPersonLessengroupDetailCompleted != null)) {
+        private void OnLLVSGetPersonLessengroupDetailCompleted(object state) {
+            if ((this.LLVSGetPersonLessengroupDetailCompleted != null)) {
                 System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SYVOVELGetPersonLessengroupDetailCompleted(this, new SYVOVELGetPersonLessengroupDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LLVSGetPersonLessengroupDetailCompleted(this, new LLVSGetPersonLessengroupDetailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SYVOVELGetPersonLessengroupDetailAsync(SYVOVELGetPersonLessengroupDetailRequest request) {
-            this.SYVOVELGetPersonLessengroupDetailAsync(request, null);
+        public void LLVSGetPersonLessengroupDetailAsync(LLVSGetPersonLessengroupDetailRequest request) {
+            this.LLVSGetPersonLessengroupDetailAsync(request, null);
         }
         
-        public void SYVOVELGetPersonLessengroupDetailAsync(SYVOVELGetPersonLessengroupDetailRequest request, object userState) {
-            if ((this.onBeginSYVOVELGetPersonLessengroupDetailDelegate == null)) {
-                this.onBeginSYVOVELGetPersonLessengroupDetailDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSYVOVELGetPersonLessengroupDetail);
+        public void LLVSGetPersonLessengroupDetailAsync(LLVSGetPersonLessengroupDetailRequest request, object userState) {
+            if ((this.onBeginLLVSGetPersonLessengroupDetailDelegate == null)) {
+                this.onBeginLLVSGetPersonLessengroupDetailDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSGetPersonLessengroupDetail);
             }
-            if ((this.onEndSYVOVELGetPersonLessengroupDetailDelegate == null)) {
-                this.onEndSYVOVELGetPersonLessengroupDetailDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSYVOVELGetPersonLessengroupDetail);
+            if ((this.onEndLLVSGetPersonLessengroupDetailDelegate == null)) {
+                this.onEndLLVSGetPersonLessengroupDetailDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSGetPersonLessengroupDetail);
             }
-            if ((this.onSYVOVELGetPersonLessengroupDetailCompletedDelegate == null)) {
-                this.onSYVOVELGetPersonLessengroupDetailCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSYVOVELGetPersonLessengroupDetailCompleted);
+            if ((this.onLLVSGetPersonLessengroupDetailCompletedDelegate == null)) {
+                this.onLLVSGetPersonLessengroupDetailCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSGetPersonLessengroupDetailCompleted);
             }
-            base.InvokeAsync(this.onBeginSYVOVELGetPersonLessengroupDetailDelegate, new object[] {
-                        request}, this.onEndSYVOVELGetPersonLessengroupDetailDelegate, this.onSYVOVELGetPersonLessengroupDetailCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLLVSGetPersonLessengroupDetailDelegate, new object[] {
+                        request}, this.onEndLLVSGetPersonLessengroupDetailDelegate, this.onLLVSGetPersonLessengroupDetailCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginSYVOVELCancelNextLesson(SYVOVELCancelNextLessonRequest request, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginSYVOVELCancelNextLesson(request, callback, asyncState);
+        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginLLVSCancelNextLesson(LLVSCancelNextLessonRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSCancelNextLesson(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SYVOVELCancelNextLessonResult MobileCMSServiceReference.IMobileCMSService.EndSYVOVELCancelNextLesson(System.IAsyncResult result) {
-            return base.Channel.EndSYVOVELCancelNextLesson(result);
+        LLVSCancelNextLessonResult MobileCMSServiceReference.IMobileCMSService.EndLLVSCancelNextLesson(System.IAsyncResult result) {
+            return base.Channel.EndLLVSCancelNextLesson(result);
         }
         
-        private System.IAsyncResult OnBeginSYVOVELCancelNextLesson(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            SYVOVELCancelNextLessonRequest inValue0 = ((SYVOVELCancelNextLessonRequest)(inValues[0]));
-            return ((IMobileCMSService)(this)).BeginSYVOVELCancelNextLesson(inValue0, callback, asyncState);
+        private System.IAsyncResult OnBeginLLVSCancelNextLesson(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSCancelNextLessonRequest inValue0 = ((LLVSCancelNextLessonRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSCancelNextLesson(inValue0, callback, asyncState);
         }
         
-        private object[] OnEndSYVOVELCancelNextLesson(System.IAsyncResult result) {
-            SYVOVELCancelNextLessonResult retVal = ((IMobileCMSService)(this)).EndSYVOVELCancelNextLesson(result);
+        private object[] OnEndLLVSCancelNextLesson(System.IAsyncResult result) {
+            LLVSCancelNextLessonResult retVal = ((IMobileCMSService)(this)).EndLLVSCancelNextLesson(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnSYVOVELCancelNextLessonCompleted(object state) {
-            if ((this.SYVOVELCancelNextLessonCompleted != null)) {
+        private void OnLLVSCancelNextLessonCompleted(object state) {
+            if ((this.LLVSCancelNextLessonCompleted != null)) {
                 System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SYVOVELCancelNextLessonCompleted(this, new SYVOVELCancelNextLessonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LLVSCancelNextLessonCompleted(this, new LLVSCancelNextLessonCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SYVOVELCancelNextLessonAsync(SYVOVELCancelNextLessonRequest request) {
-            this.SYVOVELCancelNextLessonAsync(request, null);
+        public void LLVSCancelNextLessonAsync(LLVSCancelNextLessonRequest request) {
+            this.LLVSCancelNextLessonAsync(request, null);
         }
         
-        public void SYVOVELCancelNextLessonAsync(SYVOVELCancelNextLessonRequest request, object userState) {
-            if ((this.onBeginSYVOVELCancelNextLessonDelegate == null)) {
-                this.onBeginSYVOVELCancelNextLessonDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSYVOVELCancelNextLesson);
+        public void LLVSCancelNextLessonAsync(LLVSCancelNextLessonRequest request, object userState) {
+            if ((this.onBeginLLVSCancelNextLessonDelegate == null)) {
+                this.onBeginLLVSCancelNextLessonDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSCancelNextLesson);
             }
-            if ((this.onEndSYVOVELCancelNextLessonDelegate == null)) {
-                this.onEndSYVOVELCancelNextLessonDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSYVOVELCancelNextLesson);
+            if ((this.onEndLLVSCancelNextLessonDelegate == null)) {
+                this.onEndLLVSCancelNextLessonDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSCancelNextLesson);
             }
-            if ((this.onSYVOVELCancelNextLessonCompletedDelegate == null)) {
-                this.onSYVOVELCancelNextLessonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSYVOVELCancelNextLessonCompleted);
+            if ((this.onLLVSCancelNextLessonCompletedDelegate == null)) {
+                this.onLLVSCancelNextLessonCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSCancelNextLessonCompleted);
             }
-            base.InvokeAsync(this.onBeginSYVOVELCancelNextLessonDelegate, new object[] {
-                        request}, this.onEndSYVOVELCancelNextLessonDelegate, this.onSYVOVELCancelNextLessonCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLLVSCancelNextLessonDelegate, new object[] {
+                        request}, this.onEndLLVSCancelNextLessonDelegate, this.onLLVSCancelNextLessonCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginSYVOVELGetSubscriptionInfo(SYVOVELGetSubscriptionInfoRequest request, System.AsyncCallback callback, object asyncState) {
-            return base.Channel.BeginSYVOVELGetSubscriptionInfo(request, callback, asyncState);
+        System.IAsyncResult MobileCMSServiceReference.IMobileCMSService.BeginLLVSGetSubscriptionInfo(LLVSGetSubscriptionInfoRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginLLVSGetSubscriptionInfo(request, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        SYVOVELGetSubscriptionInfoResult MobileCMSServiceReference.IMobileCMSService.EndSYVOVELGetSubscriptionInfo(System.IAsyncResult result) {
-            return base.Channel.EndSYVOVELGetSubscriptionInfo(result);
+        LLVSGetSubscriptionInfoResult MobileCMSServiceReference.IMobileCMSService.EndLLVSGetSubscriptionInfo(System.IAsyncResult result) {
+            return base.Channel.EndLLVSGetSubscriptionInfo(result);
         }
         
-        private System.IAsyncResult OnBeginSYVOVELGetSubscriptionInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            SYVOVELGetSubscriptionInfoRequest inValue0 = ((SYVOVELGetSubscriptionInfoRequest)(inValues[0]));
-            return ((IMobileCMSService)(this)).BeginSYVOVELGetSubscriptionInfo(inValue0, callback, asyncState);
+        private System.IAsyncResult OnBeginLLVSGetSubscriptionInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            LLVSGetSubscriptionInfoRequest inValue0 = ((LLVSGetSubscriptionInfoRequest)(inValues[0]));
+            return ((IMobileCMSService)(this)).BeginLLVSGetSubscriptionInfo(inValue0, callback, asyncState);
         }
         
-        private object[] OnEndSYVOVELGetSubscriptionInfo(System.IAsyncResult result) {
-            SYVOVELGetSubscriptionInfoResult retVal = ((IMobileCMSService)(this)).EndSYVOVELGetSubscriptionInfo(result);
+        private object[] OnEndLLVSGetSubscriptionInfo(System.IAsyncResult result) {
+            LLVSGetSubscriptionInfoResult retVal = ((IMobileCMSService)(this)).EndLLVSGetSubscriptionInfo(result);
             return new object[] {
                     retVal};
         }
         
-        private void OnSYVOVELGetSubscriptionInfoCompleted(object state) {
-            if ((this.SYVOVELGetSubscriptionInfoCompleted != null)) {
+        private void OnLLVSGetSubscriptionInfoCompleted(object state) {
+            if ((this.LLVSGetSubscriptionInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IMobileCMSService>.InvokeAsyncCompletedEventArgs)(state));
-                this.SYVOVELGetSubscriptionInfoCompleted(this, new SYVOVELGetSubscriptionInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LLVSGetSubscriptionInfoCompleted(this, new LLVSGetSubscriptionInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
-        public void SYVOVELGetSubscriptionInfoAsync(SYVOVELGetSubscriptionInfoRequest request) {
-            this.SYVOVELGetSubscriptionInfoAsync(request, null);
+        public void LLVSGetSubscriptionInfoAsync(LLVSGetSubscriptionInfoRequest request) {
+            this.LLVSGetSubscriptionInfoAsync(request, null);
         }
         
-        public void SYVOVELGetSubscriptionInfoAsync(SYVOVELGetSubscriptionInfoRequest request, object userState) {
-            if ((this.onBeginSYVOVELGetSubscriptionInfoDelegate == null)) {
-                this.onBeginSYVOVELGetSubscriptionInfoDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginSYVOVELGetSubscriptionInfo);
+        public void LLVSGetSubscriptionInfoAsync(LLVSGetSubscriptionInfoRequest request, object userState) {
+            if ((this.onBeginLLVSGetSubscriptionInfoDelegate == null)) {
+                this.onBeginLLVSGetSubscriptionInfoDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.BeginOperationDelegate(this.OnBeginLLVSGetSubscriptionInfo);
             }
-            if ((this.onEndSYVOVELGetSubscriptionInfoDelegate == null)) {
-                this.onEndSYVOVELGetSubscriptionInfoDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndSYVOVELGetSubscriptionInfo);
+            if ((this.onEndLLVSGetSubscriptionInfoDelegate == null)) {
+                this.onEndLLVSGetSubscriptionInfoDelegate = new System.ServiceModel.ClientBase<IMobileCMSService>.EndOperationDelegate(this.OnEndLLVSGetSubscriptionInfo);
             }
-            if ((this.onSYVOVELGetSubscriptionInfoCompletedDelegate == null)) {
-                this.onSYVOVELGetSubscriptionInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSYVOVELGetSubscriptionInfoCompleted);
+            if ((this.onLLVSGetSubscriptionInfoCompletedDelegate == null)) {
+                this.onLLVSGetSubscriptionInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnLLVSGetSubscriptionInfoCompleted);
             }
-            base.InvokeAsync(this.onBeginSYVOVELGetSubscriptionInfoDelegate, new object[] {
-                        request}, this.onEndSYVOVELGetSubscriptionInfoDelegate, this.onSYVOVELGetSubscriptionInfoCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginLLVSGetSubscriptionInfoDelegate, new object[] {
+                        request}, this.onEndLLVSGetSubscriptionInfoDelegate, this.onLLVSGetSubscriptionInfoCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
