@@ -8,15 +8,15 @@ namespace LorroVik {
         }
         
         public ESWSPortTypeClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                this(endpointConfigurationName, "https://ws.i3.elbetra.com/index.php") {
         }
         
         public ESWSPortTypeClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                this(endpointConfigurationName, new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public ESWSPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(new System.ServiceModel.BasicHttpBinding(remoteAddress.Uri.Scheme == "https" ? System.ServiceModel.BasicHttpSecurityMode.Transport : System.ServiceModel.BasicHttpSecurityMode.None), remoteAddress) {
         }
         
         public ESWSPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
