@@ -276,6 +276,12 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         FunxtionProBranches = 500,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SINGLE_COMPANY = 600,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SINGLE_COMPANY_WITH_BRANCHES = 700,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -86,6 +86,12 @@ namespace MobileCMSServiceReference {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Insurance = 1100,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Milato = 1200,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MITEVO_CUSTOM = 1300,
     }
     
     /// <summary>

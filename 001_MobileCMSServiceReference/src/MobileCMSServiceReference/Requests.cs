@@ -337,6 +337,17 @@ namespace MobileCMSServiceReference {
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name="GetContentItemsRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetContentItemsRequest : AppRequest {
+        private string SectionIdField;
+        
+        [DataMemberAttribute()]
+        public string SectionId {
+            get {
+                return this.SectionIdField;
+            }
+            set {
+                this.SectionIdField = value;
+            }
+        }
     }
     
     [DebuggerStepThroughAttribute()]
@@ -538,6 +549,29 @@ namespace MobileCMSServiceReference {
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name="RegisterPushRequest", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class RegisterPushRequest : AppRequest {
+        private string DeviceIdField;
+        
+        [DataMemberAttribute()]
+        public string DeviceId {
+            get {
+                return this.DeviceIdField;
+            }
+            set {
+                this.DeviceIdField = value;
+            }
+        }
+        
+        private string TokenField;
+        
+        [DataMemberAttribute()]
+        public string Token {
+            get {
+                return this.TokenField;
+            }
+            set {
+                this.TokenField = value;
+            }
+        }
     }
     
     [DebuggerStepThroughAttribute()]

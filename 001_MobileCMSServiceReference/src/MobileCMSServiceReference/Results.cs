@@ -319,6 +319,17 @@ namespace MobileCMSServiceReference {
     [GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name="GetContentItemsResult", Namespace="http://schemas.datacontract.org/2004/07/MobileCMSService.Interface")]
     public class GetContentItemsResult : RequestResultBase {
+        private MobileCMSServiceReference.Content[] ContentItemsField;
+        
+        [DataMemberAttribute()]
+        public MobileCMSServiceReference.Content[] ContentItems {
+            get {
+                return this.ContentItemsField;
+            }
+            set {
+                this.ContentItemsField = value;
+            }
+        }
     }
     
     [DebuggerStepThroughAttribute()]

@@ -780,6 +780,7 @@ namespace MobileCMS_DTO.Logic {
 }
 
 namespace MobileCMS_DTO.Logic.Highlights {
+    using MobileCMSServiceReference;
     /// <summary>
     /// Two overload pairs exist: the Content overloads take no app id, while the ContentObject
     /// overloads require an explicit appId. Pass the app the items belong to.
@@ -903,6 +904,10 @@ namespace MobileCMS_DTO.Objects {
         /// Branding app for insurance
         /// </summary>
         Insurance = 1100,
+        
+        Milato = 1200,
+        
+        MITEVO_CUSTOM = 1300,
     }
     
     /// <summary>
@@ -921,7 +926,7 @@ namespace MobileCMS_DTO.Objects {
     
     /// <summary>
     /// Mirrors the service reference's SubscriptionType member for member, from None = 0 to
-    /// FunxtionProBranches = 500. The two copies must be kept identical in names and values. The
+    /// SINGLE_COMPANY_WITH_BRANCHES = 700. The two copies must be kept identical in names and values. The
     /// gaps between levels (100, 150, 200) leave room to add tiers without renumbering.
     /// </summary>
     public enum SubscriptionType {
@@ -939,6 +944,10 @@ namespace MobileCMS_DTO.Objects {
         FunxtionPro = 400,
         
         FunxtionProBranches = 500,
+        
+        SINGLE_COMPANY = 600,
+        
+        SINGLE_COMPANY_WITH_BRANCHES = 700,
     }
 
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using MobileCMS_DTO.GenericObjects;
-using MobileCMS_DTO.FendeviaObjects;
 
 namespace MobileCMS_DTO.Objects
 {

@@ -81,6 +81,7 @@ namespace Velrivel.Forms
             // WebView.
             content = content.Replace("[", "{");
             content = content.Replace("]", "}");
+            content = string.Format(content, aboutCopy);
 
 
             HtmlWebViewSource source = new HtmlWebViewSource();

@@ -1,3 +1,4 @@
+using Applogic.Helpers;
 using Velrivel.AppLogic.Enums;
 using Velrivel.Core.PCL;
 
@@ -30,7 +31,7 @@ public class AppLogic
     public bool AppHasBranches()
     {
         // Both single-company subscription types count as having branches.
-        return App.I.Config.SubscriptionType == MobileCMS_DTO.Enums.SubscriptionType.SINGLE_COMPANY || App.I.Config.SubscriptionType == MobileCMS_DTO.Enums.SubscriptionType.SINGLE_COMPANY_WITH_BRANCHES;
+        return App.I.Config.SubscriptionType == MobileCMS_DTO.Objects.SubscriptionType.SINGLE_COMPANY || App.I.Config.SubscriptionType == MobileCMS_DTO.Objects.SubscriptionType.SINGLE_COMPANY_WITH_BRANCHES;
     }
 
     public bool AppIsInApp()
@@ -41,7 +42,7 @@ public class AppLogic
     public bool IsMiteVoApp()
     {
         // True for the MITEVO_CUSTOM app type or when either in-app setting is "1".
-        return App.I.Config.AppType == MobileCMS_DTO.Enums.AppType.MITEVO_CUSTOM || GetBoolValue("IsOpendagInApp") || GetBoolValue("IsBrugklasInApp");
+        return App.I.Config.AppType == MobileCMS_DTO.Objects.AppType.MITEVO_CUSTOM || GetBoolValue("IsOpendagInApp") || GetBoolValue("IsBrugklasInApp");
     }
 
     #endregion

@@ -1,6 +1,6 @@
 using System;
 using Applogic.Helpers;
-using Velrivel.Core.PCL.Serializer;
+using System.Text.Json;
 
 namespace Velrivel.AppLogic.Base
 {
@@ -88,10 +88,9 @@ namespace Velrivel.AppLogic.Base
                 return default(T);
             }
 
-            // The serializer is built with only typeof(T) as its known type, so SetObject and
-            // GetObject must use the same T for a key.
-            ObjectSerializer serializer = new ObjectSerializer(new Type[] { typeof(T) });
-            return (T)serializer.DeserializeObject<T>(json);
+            // Read back as the T it was stored as, so SetObject and GetObject must use the same T
+            // for a key.
+            return JsonSerializer.Deserialize<T>(json);
         }
 
         /// <summary>
@@ -100,8 +99,7 @@ namespace Velrivel.AppLogic.Base
         /// </summary>
         public void SetObject<T>(string key, T @object)
         {
-            ObjectSerializer serializer = new ObjectSerializer(new Type[] { typeof(T) });            
-            string json = serializer.SerializeObject<T>(@object);
+            string json = JsonSerializer.Serialize(@object);
 
             SetString(key, json);
         }

@@ -1,5 +1,5 @@
 using System;
-using AppLogic.Helpers;
+using Applogic.Helpers;
 using Microsoft.Maui.Graphics;
 
 namespace Velrivel.AppLogic.Base
