@@ -15,7 +15,7 @@ namespace Velrivel.Forms
         protected override void Invoke(VisualElement visual)
         {
             visual.Animate(
-               "",
+               "FadeOut",
                new Animation((d) =>
             {
                 var opacity = 1.0 - d;
