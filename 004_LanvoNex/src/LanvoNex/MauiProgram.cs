@@ -1,23 +1,6 @@
-using AndroidX.Core.Text;
-using LanvoNex.Platforms.Android;
-using CommunityToolkit.Maui;
-using Velrivel.AppLogic.MauiApp.Controllers;
-using Velrivel.AppLogic.MauiApp.Helpers;
 using Velrivel.Views;
-using Mopups.Hosting;
-using Android.Graphics.Drawables;
-using Velrivel.Views.Controls;
-using CommunityToolkit.Mvvm.Messaging;
-using Velrivel.Views.Objects;
 using Microsoft.Maui.Controls.Compatibility.Platform.Android;
-using Maui.MaterialFrame;
-using CommunityToolkit.Maui.Core;
-using FFImageLoading.Maui;
-using Velrivel.AppLogic.Core.Services;
-using ZXing.Net.Maui.Controls;
-using BarcodeScanning.Native.Maui.ControlHandlers;
 using Microsoft.Maui.LifecycleEvents;
-using Microsoft.Maui.Maps.Handlers;
 
 namespace LanvoNex
 {
@@ -27,6 +10,38 @@ namespace LanvoNex
     /// </summary>
     public static class MauiProgram
     {
+        /// <summary>
+        /// Builds the MAUI app: AppStart with the head's services, handlers, lifecycle events and
+        /// fonts, and the implementations that the shared code looks up through DependencyService.
+        /// </summary>
+        public static MauiApp CreateMauiApp()
+        {
+            var builder = MauiApp.CreateBuilder();
+            builder.UseMauiApp<AppStart>()
+                .RegisterFirebaseServices()
+                .RegisterAppServices()
+                .RegisterPlatformSpecific()
+                .RegisterLifecycleEvents()
+                .RegisterFonts();
+
+            DependencyService.Register<Velrivel.Core.PCL.IAppConfig, LanvoNex.Platforms.Android.Implementations.AppConfigImplementation>();
+            DependencyService.Register<Velrivel.Core.PCL.IUserData, LanvoNex.Platforms.Android.Implementations.UserDataImplementation>();
+            DependencyService.Register<Velrivel.Core.PCL.ILocalization, Velrivel.AppLogic.Maui.Base.LocalizationService>();
+            DependencyService.Register<Velrivel.Views.Interfaces.IDeviceService, LanvoNex.Platforms.Android.Implementations.DeviceService>();
+            DependencyService.Register<Velrivel.Views.Interfaces.IBrowser, LanvoNex.Platforms.Android.Implementations.BrowserService>();
+            DependencyService.Register<Velrivel.Views.Helper.Interfaces.IDeviceOrientationService, LanvoNex.Platforms.Android.Implementations.DeviceOrientationService>();
+            DependencyService.Register<Velrivel.Views.Helper.Interfaces.INotificationService, Velrivel.App.Droid.PushControls.NotificationService>();
+            DependencyService.Register<Velrivel.Views.Repositories.Interfaces.INavigationRepository, Velrivel.Views.Repositories.NavigationRepository>();
+            DependencyService.Register<Velrivel.Views.Interfaces.ICalendarService, LanvoNex.Platforms.Android.Implementations.CalendarService>();
+            DependencyService.Register<Velrivel.Views.Interfaces.IContainerService, LanvoNex.Platforms.Android.Implementations.ContainerService>();
+
+            // A push message that arrives while the app runs comes through the plugin's event.
+            Plugin.FirebasePushNotification.CrossFirebasePushNotification.Current.OnNotificationReceived += (sender, e) =>
+                DependencyService.Get<Velrivel.Views.Helper.Interfaces.INotificationService>().ShowForegroundNotification(e.Data);
+
+            return builder.Build();
+        }
+
         /// <summary>
         /// Firebase has to be initialized with the activity when it is created, before any Firebase
         /// plugin call needs it, so this hooks the Android OnCreate lifecycle event.
@@ -122,6 +137,9 @@ namespace LanvoNex
                         Microsoft.Identity.Client.AuthenticationContinuationHelper
                             .SetAuthenticationContinuationEventArgs(rc, result, data);
                     });
+                    // Runtime permission answers go back to the helper that asked for them.
+                    platform.OnRequestPermissionsResult((activity, requestCode, permissions, grantResults) =>
+                        LanvoNex.Platforms.Android.Helpers.RequestPermissionsHelper.OnRequestPermissionsResult(requestCode, permissions, grantResults));
                 });
             });
 

@@ -1,6 +1,5 @@
 using Android.App;
 using Android.Content;
-using Android.Content.PM;
 using Microsoft.Identity.Client;
 
 namespace LanvoNex.Platforms.Android

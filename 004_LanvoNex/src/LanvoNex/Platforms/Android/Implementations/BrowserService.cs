@@ -1,5 +1,3 @@
-using Velrivel.Views.Interfaces;
-using Microsoft.Maui.ApplicationModel;
 
 namespace LanvoNex.Platforms.Android.Implementations
 {

@@ -1,7 +1,4 @@
-using Android.App;
 using Android.Content;
-using Android.Content.PM;
-using Android.Database;
 using Android.OS;
 using Android.Provider;
 using Android.Widget;
@@ -10,11 +7,8 @@ using LanvoNex.Platforms.Android.Helpers;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Data.Loader;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Payloads;
-using Velrivel.Views.Persistence;
 using Microsoft.Maui.ApplicationModel;
 using MobileCMS_DTO.GenericObjects;
-using MobileCMSServiceReference;
 
 namespace LanvoNex.Platforms.Android.Implementations;
 
@@ -77,7 +71,7 @@ public class CalendarService : ICalendarService
             return;
         }
 
-        await DoExecuteSync(appId, App.BranchData.SelectedBranch?.ContribId, sectionId, sectionId, "category", categoryContributionId);
+        await DoExecuteSync(appId, App.BranchData.SelectedBranch?.ContribId, sectionId, sectionId, "category", categoryContributionId == -1 ? null : categoryContributionId);
     }
 
     public async Task SyncAllAgendas()
@@ -309,32 +303,32 @@ public class CalendarService : ICalendarService
     {
         // This key differs from syncedAgendasKey only by letter case. They hold different data and
         // must stay distinct.
-        return LocalData.GetObject<List<SavedAgendaInformation>>(SyncedAgendasKey);
+        return App.LocalData.GetObject<List<SavedAgendaInformation>>(SyncedAgendasKey);
     }
 
     private void SetSyncedAgendasInformaiton(List<SavedAgendaInformation> agendas)
     {
-        LocalData.SaveObject(SyncedAgendasKey, agendas);
+        App.LocalData.SetObject(SyncedAgendasKey, agendas);
     }
 
     public Dictionary<string, List<string>> GetSyncedAgendas()
     {
-        return LocalData.GetObject<Dictionary<string, List<string>>>(syncedAgendasKey) ?? new Dictionary<string, List<string>>();
+        return App.LocalData.GetObject<Dictionary<string, List<string>>>(syncedAgendasKey) ?? new Dictionary<string, List<string>>();
     }
 
     private void SetSyncedAgendas(Dictionary<string, List<string>> agendas)
     {
-        LocalData.SaveObject(syncedAgendasKey, agendas);
+        App.LocalData.SetObject(syncedAgendasKey, agendas);
     }
 
     private Dictionary<int, Guid> GetSyncedItemsHash()
     {
-        return LocalData.GetObject<Dictionary<int, Guid>>(syncedItemsKey);
+        return App.LocalData.GetObject<Dictionary<int, Guid>>(syncedItemsKey);
     }
 
     private void SetSyncedItemsHash(Dictionary<int, Guid> items)
     {
-        LocalData.SaveObject(syncedItemsKey, items);
+        App.LocalData.SetObject(syncedItemsKey, items);
     }
 
     public void DeleteAgendas(MobileCMS_DTO.Objects.AppSection section)

@@ -3,17 +3,12 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Graphics;
 using Android.OS;
-using Android.Provider;
-using Android.Widget;
 using AndroidX.Core.Content.PM;
 using AndroidX.Core.Graphics.Drawable;
 using LanvoNex.Platforms.Android.Customs.Activities;
-using LanvoNex.Platforms.Android.Data;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Interfaces;
-using Velrivel.Views.Loader;
-using Velrivel.Views.Payloads;
 
 namespace LanvoNex.Platforms.Android.Implementations;
 

@@ -1,4 +1,3 @@
-using System;
 using System.Text;
 using Velrivel.AppLogic.Base;
 using Velrivel.Views.Interfaces;

@@ -1,18 +1,19 @@
 using System;
 using Android.App;
-using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Plugin.FirebasePushNotification;
 using LanvoNex.Platforms.Android.Implementations;
-using AndroidX.Core.App;
 
 namespace Velrivel.App.Droid.PushControls
 {
-    public class FirebaseApplication : Application
+    [Application]
+    public class FirebaseApplication : MauiApplication
     {
         private UserDataImplementation userData = new UserDataImplementation();
         public FirebaseApplication(IntPtr handle, JniHandleOwnership transer) : base(handle, transer) { }
+
+        protected override MauiApp CreateMauiApp() => LanvoNex.MauiProgram.CreateMauiApp();
 
         public override void OnCreate()
         {

@@ -1,15 +1,6 @@
 using Android.App;
-using Android.Content;
-using Android.Graphics;
-using Android.OS;
 using Firebase.Messaging;
-using Microsoft.Maui.Controls;
-using Application = Android.App.Application;
-using Bundle = Android.OS.Bundle;
-using Context = Android.Content.Context;
-using Thread = System.Threading.Thread;
 using Velrivel.Views.Helper.Interfaces;
-using Velrivel.Core.Utils;
 
 
 namespace Velrivel.App.Droid.PushControls

@@ -4,33 +4,21 @@ using Android.Graphics;
 using Android.Media;
 using Android.OS;
 using AndroidX.Core.App;
-using Android.Views;
 using Microsoft.Maui.Controls;
 using System;
 using System.Collections.Generic;
-using System.Dynamic;
 using System.Linq;
 using Device = Microsoft.Maui.Controls.Device;
 using Application = Microsoft.Maui.Controls.Application;
-using Page = Microsoft.Maui.Controls.Page;
 using NotificationCompat = AndroidX.Core.App.NotificationCompat;
-using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Devices;
-using Velrivel.AppLogic.Base;
 using Velrivel.Views;
 using Velrivel.Views.Helper;
 using Velrivel.Views.Helper.Interfaces;
 using Velrivel.Views.Repositories.Interfaces;
 using Velrivel.Views.Pages.Generic;
-using Velrivel.Core;
-using Velrivel.Core.PCL;
-using Velrivel.Core.PCL.Database;
-using Velrivel.Views.Apis.ContentApi;
 using MobileCMS_DTO;
-using System.ComponentModel;
-using Velrivel.Core.Services;
 using Velrivel.Views.Base;
-using Velrivel.Core.Models;
 using Velrivel.Core.PCL.Serializer;
 using MobileCMS_DTO.Objects;
 
@@ -187,6 +175,8 @@ namespace Velrivel.App.Droid.PushControls
             // ClearTask restarts MainActivity on a fresh task, so the extras below reach a new
             // activity instance.
             intent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
+            // MainActivity handles only intents that name this app's package.
+            intent.SetPackage(Android.App.Application.Context.PackageName);
 
             intent.PutExtra("fromNotification", true);
 
@@ -204,6 +194,8 @@ namespace Velrivel.App.Droid.PushControls
                 NotificationChannel channel = new NotificationChannel(CHANNEL_ID, channelName, NotificationImportance.High);
                 channel.EnableVibration(true);
                 channel.LockscreenVisibility = NotificationVisibility.Private;
+                NotificationManager manager = (NotificationManager)Android.App.Application.Context.GetSystemService(Context.NotificationService);
+                manager.CreateNotificationChannel(channel);
             }
 
             PendingIntentFlags pendingIntentFlags;
@@ -264,7 +256,7 @@ namespace Velrivel.App.Droid.PushControls
             // it are never treated as repeats.
             if (lastalertdate != 0 && !String.IsNullOrEmpty(lastmsg) && lastmsg.Equals(message) && lastalert.Equals(alert))
             {
-                if ((DateTime.Now.Ticks - lastalertdate) < 300000L)
+                if ((DateTime.Now.Ticks - lastalertdate) < 300000L * TimeSpan.TicksPerMillisecond)
                 {
                     return true;
                 }
@@ -303,7 +295,7 @@ namespace Velrivel.App.Droid.PushControls
             {
                 // Messages carrying "PI" without a SectionId fall back to the instant messaging
                 // section, if one exists.
-                string sectionId = SectionId ?? App.Logic.GetSection(ContentType.InstantMessaging)?.Id;
+                string sectionId = SectionId ?? App.Logic.GetSection(ContentType.Chat)?.Id;
                 if (sectionId != null)
                 {
                     SectionId = sectionId;
