@@ -11,8 +11,13 @@ using Environment = Velrivel.AppLogic.Enums.Environment;
 
 namespace LanvoNex.Tests;
 
-public class AppLogicTests
+public sealed class AppLogicTests : IDisposable
 {
+    // Each test sets its own small configuration; the app's own comes back afterwards.
+    readonly AppConfig appConfig = App.I.Config;
+
+    public void Dispose() => App.I.Config = appConfig;
+
     static AppConfig Use(params (string Key, string Value)[] settings)
     {
         var config = new AppConfig { AppId = 3, AppType = AppType.Gym, AppSettings = settings.Select(s => new KeyValue(s.Key, s.Value)).ToList() };

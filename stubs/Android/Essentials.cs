@@ -4,6 +4,7 @@
 // tracking behind Platform.CurrentActivity. MauiApplication installs them, as MAUI's Android
 // build initialises its platform, through the classes' internal SetCurrent / SetDefault.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -19,11 +20,14 @@ namespace Microsoft.Maui.ApplicationModel
 {
     internal static class AndroidEssentials
     {
-        public static Activity CurrentActivity { get; private set; }
+        private static readonly List<Activity> Activities = new List<Activity>();
+
+        public static Activity CurrentActivity => Activities.LastOrDefault();
 
         public static void Init(global::Android.App.Application application)
         {
-            application.ActivityCreated += (activity, _) => CurrentActivity = activity;
+            application.ActivityCreated += (activity, _) => Activities.Add(activity);
+            application.ActivityFinished += activity => Activities.Remove(activity);
 
             Install(typeof(AppInfo), "SetCurrent", new AndroidAppInfo());
             Install(typeof(DeviceInfo), "SetCurrent", new AndroidDeviceInfo());

@@ -45,6 +45,10 @@ namespace Android.App
         /// <summary>Raised from Activity.OnCreate, as Android's ActivityLifecycleCallbacks.OnActivityCreated.</summary>
         internal event Action<Activity, Bundle> ActivityCreated;
 
+        internal event Action<Activity> ActivityFinished;
+
+        internal void DispatchActivityFinished(Activity activity) => ActivityFinished?.Invoke(activity);
+
         internal void DispatchActivityCreated(Activity activity, Bundle savedInstanceState) =>
             ActivityCreated?.Invoke(activity, savedInstanceState);
     }
@@ -117,7 +121,12 @@ namespace Android.App
             StandInDevice.StartedActivities.Add(intent);
         }
 
-        public virtual void Finish() => IsFinishing = true;
+        /// <summary>Ends the activity; the one it was started over becomes the current one again.</summary>
+        public virtual void Finish()
+        {
+            IsFinishing = true;
+            Application?.DispatchActivityFinished(this);
+        }
     }
 
     public class Service : Context

@@ -58,6 +58,7 @@ namespace Android.OS
 
     public enum BuildVersionCodes
     {
+        NMr1 = 25,
         O = 26,
         OMr1 = 27,
         P = 28,
