@@ -2,7 +2,6 @@ using Android;
 using Android.App;
 using LanvoNex.Stubs.Host;
 using Plugin.FirebasePushNotification;
-using Velrivel.App.Droid.PushControls;
 using Velrivel.Views.Pages.Generic;
 using Xunit;
 using App = Velrivel.AppLogic.Base.App;
@@ -83,8 +82,7 @@ public class PushMessageTests
     {
         _ = TestApp.Host;
 
-        FirebasePushNotificationManager.RegisterToken("token-42");
-        new LanvoNexFirebaseService().OnNewToken("token-42");
+        AndroidHost.DeliverToken("token-42");
 
         await TestApp.Eventually(() => TestApp.Backend.MobileCms.PushRegistrations.Any(r => r.Token == "token-42"));
         var registration = TestApp.Backend.MobileCms.PushRegistrations.Single(r => r.Token == "token-42");

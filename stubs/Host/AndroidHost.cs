@@ -46,6 +46,13 @@ public sealed class AndroidHost
     /// <summary>An intent for the running MainActivity (a link, or a tapped notification).</summary>
     public void Deliver(Intent intent) => Activity.PerformNewIntent(intent);
 
+    /// <summary>A new push token from Firebase: the push plugin keeps it and the app's messaging service hears of it.</summary>
+    public static void DeliverToken(string token)
+    {
+        Plugin.FirebasePushNotification.FirebasePushNotificationManager.RegisterToken(token);
+        new LanvoNexFirebaseService().OnNewToken(token);
+    }
+
     /// <summary>A push message from Firebase, to the app's messaging service.</summary>
     public static void DeliverPush(string title, string body, IDictionary<string, string> data) =>
         new LanvoNexFirebaseService().OnMessageReceived(new RemoteMessage(data, new RemoteMessage.Notification(title, body)));
