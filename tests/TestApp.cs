@@ -14,7 +14,10 @@ static class TestApp
     static readonly Lazy<(BackendServer Backend, AndroidHost Host)> started = new(() =>
     {
         var backend = new BackendServer(Path.Combine(AppContext.BaseDirectory, "backend-data.json"));
-        return (backend, AndroidHost.Start(backend.MobileCmsAddress));
+        var host = AndroidHost.Start(backend.MobileCmsAddress);
+        // The start is logged in the background; other tests change the configuration it reads, so they wait for it.
+        SpinWait.SpinUntil(() => backend.MobileCms.AppLogMessages.Any(m => m.Type == "APP_START"), TimeSpan.FromSeconds(30));
+        return (backend, host);
     });
 
     public static BackendServer Backend => started.Value.Backend;

@@ -1,4 +1,3 @@
-using System.ServiceModel;
 using MobileCMSServiceReference;
 using Velrivel.AppLogic.Base;
 using Velrivel.Core.PCL;
@@ -17,8 +16,7 @@ namespace Applogic.Helpers
         /// </summary>
         public static MobileCMSServiceClient Get()
         {
-            var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
-            var client = new MobileCMSServiceClient(binding, new EndpointAddress(App.Logic.GetValue(ServiceUrlSetting)));
+            var client = new MobileCMSServiceClient(nameof(IMobileCMSService), App.Logic.GetValue(ServiceUrlSetting));
             DependencyService.Get<IWcfProvider>()?.ApplyHeaders(client);
             return client;
         }
