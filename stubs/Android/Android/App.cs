@@ -228,8 +228,6 @@ namespace Android.App
         public NotificationVisibility LockscreenVisibility { get; set; } = NotificationVisibility.Private;
 
         public void EnableVibration(bool vibration) => this.vibration = vibration;
-
-        public bool ShouldVibrate() => vibration;
     }
 
     [Flags]

@@ -157,8 +157,6 @@ namespace Android.Content
 
         public global::Android.Net.Uri Data { get; set; }
 
-        public string DataString => Data?.ToString();
-
         public string Package { get; private set; }
 
         public ComponentName Component { get; set; }
@@ -173,12 +171,6 @@ namespace Android.Content
         public Intent SetAction(string action)
         {
             Action = action;
-            return this;
-        }
-
-        public Intent SetData(global::Android.Net.Uri data)
-        {
-            Data = data;
             return this;
         }
 
@@ -216,21 +208,7 @@ namespace Android.Content
 
         public Intent PutExtra(string name, IParcelable value) => Put(name, value);
 
-        public Intent PutExtras(Bundle bundle)
-        {
-            foreach (var key in bundle.KeySet())
-            {
-                Put(key, bundle.Get(key));
-            }
-
-            return this;
-        }
-
         public string GetStringExtra(string name) => extras?.Get(name) as string;
-
-        public bool GetBooleanExtra(string name, bool defaultValue) => extras?.Get(name) is bool value ? value : defaultValue;
-
-        public bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
 
         private Intent Put(string name, object value)
         {

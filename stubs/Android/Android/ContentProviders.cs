@@ -45,12 +45,6 @@ namespace Android.Content
 
         public void Put(string key, bool value) => values[key] = value;
 
-        public string GetAsString(string key) => ContentTable.AsText(Get(key));
-
-        public int? GetAsInteger(string key) => Get(key) == null ? null : Convert.ToInt32(Get(key), CultureInfo.InvariantCulture);
-
-        public long? GetAsLong(string key) => Get(key) == null ? null : Convert.ToInt64(Get(key), CultureInfo.InvariantCulture);
-
         internal void PutObject(string key, object value) => values[key] = value;
 
         public override string ToString() =>
@@ -61,9 +55,6 @@ namespace Android.Content
     {
         public static Uri WithAppendedId(Uri contentUri, long id) =>
             contentUri.BuildUpon().AppendPath(id.ToString(CultureInfo.InvariantCulture)).Build();
-
-        public static long ParseId(Uri contentUri) =>
-            long.TryParse(contentUri.LastPathSegment, NumberStyles.Integer, CultureInfo.InvariantCulture, out var id) ? id : -1;
     }
 
     /// <summary>

@@ -95,9 +95,6 @@ namespace Android.Net
 
         public string Fragment { get; }
 
-        public ICollection<string> QueryParameterNames =>
-            QueryPairs().Select(pair => pair.Key).Distinct().ToList();
-
         public static Uri Parse(string uriString) => new Uri(uriString);
 
         public string GetQueryParameter(string key) =>

@@ -49,10 +49,6 @@ namespace Android.OS
 
         public string GetString(string key, string defaultValue) => Get(key) as string ?? defaultValue;
 
-        public void PutBoolean(string key, bool value) => values[key] = value;
-
-        public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool value ? value : defaultValue;
-
         internal void Put(string key, object value) => values[key] = value;
     }
 
