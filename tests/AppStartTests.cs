@@ -31,6 +31,12 @@ public class AppStartTests
         Assert.Equal(["News", "Agenda", "Chat", "About us"], TestApp.Menu._menuModel.Sections.Select(s => s.Name));
         Assert.True(((AppStart)Application.Current!).ActiveState);
         await TestApp.Eventually(() => TestApp.Backend.MobileCms.AppLogRequests.Any(r => r.AppId == 1001 && r.Messages.Any(m => m.Type == UsageStats.MESSAGE_APPSTART)));
+
+        TestApp.Host.Activity.PerformStop();
+        Assert.False(((AppStart)Application.Current!).ActiveState);
+        TestApp.Host.Activity.PerformRestart();
+        Assert.True(((AppStart)Application.Current!).ActiveState);
+        await TestApp.Eventually(() => TestApp.Backend.MobileCms.AppLogMessages.Any(m => m.Type == UsageStats.MESSAGE_APPRESUME));
     }
 
     [Fact]

@@ -97,6 +97,20 @@ namespace Microsoft.Maui
             }
         }
 
+        /// <summary>The app goes to the background: its window stops (Application.OnSleep).</summary>
+        protected override void OnStop()
+        {
+            base.OnStop();
+            Window?.Stopped();
+        }
+
+        /// <summary>The app comes back: its window resumes (Application.OnResume).</summary>
+        protected override void OnRestart()
+        {
+            base.OnRestart();
+            Window?.Resumed();
+        }
+
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);

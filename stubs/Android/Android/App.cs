@@ -83,6 +83,20 @@ namespace Android.App
         public void PerformActivityResult(int requestCode, Result resultCode, Intent data) =>
             OnActivityResult(requestCode, resultCode, data);
 
+        /// <summary>Host hook: the activity leaves the screen (the user switches away).</summary>
+        public void PerformStop() => OnStop();
+
+        /// <summary>Host hook: the stopped activity comes back on the screen.</summary>
+        public void PerformRestart() => OnRestart();
+
+        protected virtual void OnStop()
+        {
+        }
+
+        protected virtual void OnRestart()
+        {
+        }
+
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
             IsCreated = true;
