@@ -1,5 +1,4 @@
 using System.Net;
-using System.Net.Sockets;
 using Android;
 using Android.Content;
 using Android.OS;
@@ -22,10 +21,7 @@ public sealed class ContainerTests : IDisposable
     public ContainerTests()
     {
         _ = TestApp.Host;
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        blobAddress = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
-        probe.Stop();
+        blobAddress = $"http://127.0.0.1:{LanvoNex.Stubs.Backend.BackendServer.FreeLoopbackPort()}/";
         blobStorage.Prefixes.Add(blobAddress);
         blobStorage.Start();
         _ = Task.Run(async () =>

@@ -1,6 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Animations;
-using Microsoft.Maui.Handlers;
 using Velrivel.Forms;
 using Velrivel.Views.Controls;
 using Xunit;
@@ -9,18 +8,13 @@ namespace LanvoNex.Tests;
 
 public class TriggerActionTests
 {
-    // No platform view renders here: a view gets a handler that only gives it a context with an animation manager.
-    sealed class HeadlessHandler() : ViewHandler<IView, object>(ViewMapper)
-    {
-        protected override object CreatePlatformView() => new();
-    }
-
     // Android's main looper dispatches the animation's steps.
     public TriggerActionTests() => DispatcherProvider.SetCurrent(new Android.OS.MainLooperDispatcherProvider());
 
     static Button Fire(TriggerAction<VisualElement> action, Action<Button> prepare = null)
     {
         var button = new Button { Opacity = 0.4 };
+        // No platform view renders here: the view gets the stand-in renderer's handler, with an animation manager.
         var handler = new HeadlessHandler();
         handler.SetMauiContext(new MauiContext(new ServiceCollection().AddSingleton<IAnimationManager>(new AnimationManager(new Ticker())).BuildServiceProvider()));
         button.Handler = handler;
@@ -30,22 +24,13 @@ public class TriggerActionTests
         return button;
     }
 
-    static async Task Eventually(Func<bool> condition)
-    {
-        for (var i = 0; i < 100 && !condition(); i++)
-        {
-            await Task.Delay(20);
-        }
-        Assert.True(condition());
-    }
-
     [Fact]
     public async Task FadeInStartsFromTransparentAndEndsOpaque()
     {
         var button = Fire(new FadeInTriggerAction());
 
         Assert.Equal(0, button.Opacity);
-        await Eventually(() => button.Opacity == 1);
+        await TestApp.Eventually(() => button.Opacity == 1);
     }
 
     [Fact]
@@ -54,8 +39,8 @@ public class TriggerActionTests
         var faded = Fire(new FadeOutTriggerAction());
         var slid = Fire(new SlideLeftTriggerAction(), b => b.Layout(new Rect(0, 0, 80, 20)));
 
-        await Eventually(() => faded.Opacity == 0);
-        await Eventually(() => slid.TranslationX == -80);
+        await TestApp.Eventually(() => faded.Opacity == 0);
+        await TestApp.Eventually(() => slid.TranslationX == -80);
     }
 
     [Fact]

@@ -131,7 +131,7 @@ namespace Microsoft.Maui
 {
     /// <summary>A handler whose platform view is a plain object: the stand-in of Android's renderer. A
     /// navigation page's requested navigation is done at once, as Android's fragments would do it.</summary>
-    internal sealed class HeadlessHandler : Microsoft.Maui.Handlers.ViewHandler<IView, object>
+    public sealed class HeadlessHandler : Microsoft.Maui.Handlers.ViewHandler<IView, object>
     {
         private static readonly CommandMapper<IView, IViewHandler> Commands = new CommandMapper<IView, IViewHandler>(ViewCommandMapper)
         {

@@ -24,14 +24,7 @@ public sealed class BackendServer : IDisposable
     public BackendServer(string dataFile = null, int port = 0)
     {
         Data = JsonDocument.Parse(dataFile == null ? "{}" : File.ReadAllText(dataFile)).RootElement;
-        if (port == 0)
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-        }
-        BaseAddress = new Uri($"http://127.0.0.1:{port}/");
+        BaseAddress = new Uri($"http://127.0.0.1:{(port == 0 ? FreeLoopbackPort() : port)}/");
         MobileCms = new MobileCmsService(this);
         Esws = new EswsService(this);
         services["/" + MobileCmsAddress.Segments[^1]] = MobileCms.Handle;
@@ -39,6 +32,16 @@ public sealed class BackendServer : IDisposable
         listener.Prefixes.Add(BaseAddress.ToString());
         listener.Start();
         _ = Task.Run(Serve);
+    }
+
+    /// <summary>A loopback port that nothing listens on now.</summary>
+    public static int FreeLoopbackPort()
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        return port;
     }
 
     async Task Serve()
