@@ -13,7 +13,8 @@ namespace Velrivel.Views.Data.Loader
 
         /// <summary>
         /// Loads a section's content items from the back end. configure fills in the request; the
-        /// items arrive in onLoaded as ContentItems, an error in onError.
+        /// items arrive in onLoaded as ContentItems, an error in onError, or as null items in onLoaded
+        /// when no onError is given.
         /// </summary>
         public static void GetContentItems(Action<GetContentItemsRequest> configure, Action<IEnumerable> onLoaded, Action<Exception> onError)
         {
@@ -24,7 +25,7 @@ namespace Velrivel.Views.Data.Loader
             {
                 if (e.Error != null)
                 {
-                    onError?.Invoke(e.Error);
+                    if (onError != null) onError(e.Error); else onLoaded(null);
                     return;
                 }
                 onLoaded(e.Result.ContentItems?.Select(ToContentItem).ToList());

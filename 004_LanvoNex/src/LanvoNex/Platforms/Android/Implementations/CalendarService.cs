@@ -110,7 +110,8 @@ public class CalendarService : ICalendarService
 
     /// <summary>
     /// Only one sync runs at a time. A call made while the flag is set returns at once and does
-    /// nothing. The flag is cleared only inside the items callback.
+    /// nothing. The flag is cleared only inside the items callback, and the task ends once that
+    /// callback has run.
     /// </summary>
     private async Task ExecuteSync(int appId, int? branchId, string sectionId, string sectionName, string categoryName, int? categoryContribId)
     {
@@ -127,6 +128,7 @@ public class CalendarService : ICalendarService
         // The calendar row is created or updated before the items load, so its id is ready for the
         // events.
         var agendaId = CreateAgenda(sectionId, sectionId, categoryName, categoryContribId);
+        var loaded = new TaskCompletionSource();
         ContentItemLoader.GetContentItems(
             req =>
             {
@@ -159,8 +161,11 @@ public class CalendarService : ICalendarService
                 {
                     isSyncing = false;
                 }
+
+                loaded.SetResult();
             },
             null);
+        await loaded.Task;
     }
 
     /// <summary>
@@ -236,13 +241,13 @@ public class CalendarService : ICalendarService
     }
 
     /// <summary>
-    /// syncedItems maps each content DataId to a Guid that is stored as the event's uid2445.
+    /// syncedItems, kept per calendar, maps each content DataId to a Guid that is stored as the event's uid2445.
     /// Reusing the same Guid on later syncs turns the event write into an update instead of a new
     /// event.
     /// </summary>
     private void SyncContentItems(IEnumerable<Velrivel.Views.Objects.ContentItem> items, int agendaId, int? categoryContribId = null)
     {
-        var syncedItems = GetSyncedItemsHash() ?? new Dictionary<int, Guid>();
+        var syncedItems = GetSyncedItemsHash(agendaId) ?? new Dictionary<int, Guid>();
 
         var contentItems = items;
         // With a category set, only items linked to that category contribution are kept. All later
@@ -296,7 +301,7 @@ public class CalendarService : ICalendarService
         }
 
         // The map is written back once, after all calendar writes.
-        SetSyncedItemsHash(syncedItems);
+        SetSyncedItemsHash(agendaId, syncedItems);
     }
 
     private List<SavedAgendaInformation> GetSyncAgendasInformation()
@@ -321,14 +326,14 @@ public class CalendarService : ICalendarService
         App.LocalData.SetObject(syncedAgendasKey, agendas);
     }
 
-    private Dictionary<int, Guid> GetSyncedItemsHash()
+    private Dictionary<int, Guid> GetSyncedItemsHash(int agendaId)
     {
-        return App.LocalData.GetObject<Dictionary<int, Guid>>(syncedItemsKey);
+        return App.LocalData.GetObject<Dictionary<int, Guid>>(syncedItemsKey + agendaId);
     }
 
-    private void SetSyncedItemsHash(Dictionary<int, Guid> items)
+    private void SetSyncedItemsHash(int agendaId, Dictionary<int, Guid> items)
     {
-        App.LocalData.SetObject(syncedItemsKey, items);
+        App.LocalData.SetObject(syncedItemsKey + agendaId, items);
     }
 
     public void DeleteAgendas(MobileCMS_DTO.Objects.AppSection section)
@@ -412,8 +417,8 @@ public class CalendarService : ICalendarService
             SetSyncedAgendas(dictionary);
         }
 
-        // Returns the _id of the first row the query gives back for this account.
-        var cursor = Resolver.Query(uri, new string[] { "_id" }, null, null, null);
+        // Returns the _id of this sync id's row.
+        var cursor = Resolver.Query(uri, new string[] { "_id" }, "_sync_id=?", new string[] { syncId }, null);
         cursor.MoveToFirst();
 
         return cursor.GetInt(0);
