@@ -128,7 +128,7 @@ public sealed class AppLogicTests : IDisposable
     [Fact]
     public void SettingsReadColoursFontsAndTheNavigationBarFromTheConfiguration()
     {
-        Use(("AppColor1", "255,0,128,255"), ("NavigationBarColor", "0,0,255,128"), ("HeadFont", "Lato"), ("ComicSansDay", "1"));
+        Use(("AppColor1", "255,0,128,255"), ("NavigationBarColor", "0,0,255,128"), ("NavigationBarTextColor", "10,20,30,255"), ("HeadFont", "Lato"), ("ComicSansDay", "1"));
         var settings = new Settings();
 
         Assert.Equal(Color.FromRgba(255, 0, 128, 255), settings.Color1);
@@ -136,9 +136,12 @@ public sealed class AppLogicTests : IDisposable
         Assert.Null(settings.HexConverter("1,2,3"));
         Assert.Null(settings.Color2);
         Assert.Equal(Color.FromRgba(0, 0, 255, 128), settings.NavigationBarColor);
+        Assert.Equal(Color.FromRgba(10, 20, 30, 255), settings.NavigationBarTextColor);
         Assert.Equal(("Lato", "ComicSansMS"), (settings.HeadFont, settings.BodyFont));
         Use();
         Assert.Equal(("Ubuntu-medium", "OpenSans"), (settings.HeadFont, settings.BodyFont));
+        Use(("AppColor1", "0,94,184,255"), ("NavigationBarColor", "0,94,184,255"), ("NavigationBarTextColor", "10,20,30,255"));
+        Assert.Equal(Colors.White, settings.NavigationBarTextColor);
     }
 
     [Fact]

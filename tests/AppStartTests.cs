@@ -119,6 +119,22 @@ public class AppStartTests
     }
 
     [Fact]
+    public async Task MessagesLoggedAtOnceReachTheBackEndOnceEach()
+    {
+        _ = TestApp.Host;
+        // Fifty bursts of eight messages logged at once, so that a race between them shows.
+        var sections = Enumerable.Range(1, 400).Select(i => "burst-" + i).ToArray();
+        string[] Received() => TestApp.Backend.MobileCms.AppLogMessages.Select(m => m.SectionId).Where(id => id?.StartsWith("burst-") == true).Order().ToArray();
+
+        foreach (var burst in sections.Chunk(8))
+            await Task.WhenAll(burst.Select(section => UsageStats.I.AddAppLogMessageToQueue(UsageStats.MESSAGE_SECTIONENTER, section)));
+
+        await TestApp.Eventually(() => Received().Length >= sections.Length);
+        await Task.Delay(300);
+        Assert.Equal(sections.Order(), Received());
+    }
+
+    [Fact]
     public void TheAboutPageShowsTheTextOfTheAppsType()
     {
         _ = TestApp.Host;
@@ -162,6 +178,7 @@ public class AppStartTests
 
         Assert.True(await browser.OpenUrl("https://www.example.org/about"));
         Assert.False(await browser.OpenUrl("not an address"));
+        Assert.False(await browser.OpenUrl("ftp://files.example/a.txt"));
         Assert.Equal("https://www.example.org/about", StandInDevice.StartedActivities.Last().Data.ToString());
     }
 

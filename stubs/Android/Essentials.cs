@@ -166,8 +166,8 @@ namespace Microsoft.Maui.ApplicationModel
     }
 
     /// <summary>Opens a URI with an ACTION_VIEW intent, started from the current activity or the
-    /// app context; false when no installed app handles the URI's scheme
-    /// (StandInDevice.ViewableSchemes).</summary>
+    /// app context. As Android's StartActivity, it throws ActivityNotFoundException when no
+    /// installed app handles the URI's scheme (StandInDevice.ViewableSchemes).</summary>
     internal sealed class AndroidLauncher : ILauncher
     {
         public Task<bool> CanOpenAsync(Uri uri) => Task.FromResult(CanOpen(uri));
@@ -177,7 +177,7 @@ namespace Microsoft.Maui.ApplicationModel
             ArgumentNullException.ThrowIfNull(uri);
             if (!CanOpen(uri))
             {
-                return Task.FromResult(false);
+                throw new ActivityNotFoundException("No Activity found to handle " + uri);
             }
 
             var intent = new Intent(Intent.ActionView, AndroidUri.Parse(uri.OriginalString));
@@ -190,7 +190,7 @@ namespace Microsoft.Maui.ApplicationModel
         public Task<bool> OpenAsync(OpenFileRequest request) =>
             throw new NotSupportedException("Opening files is not stood in.");
 
-        public Task<bool> TryOpenAsync(Uri uri) => OpenAsync(uri);
+        public Task<bool> TryOpenAsync(Uri uri) => CanOpen(uri) ? OpenAsync(uri) : Task.FromResult(false);
 
         private static bool CanOpen(Uri uri) =>
             uri != null && uri.IsAbsoluteUri && global::Android.StandInDevice.ViewableSchemes.Contains(uri.Scheme);

@@ -58,3 +58,14 @@ namespace Android.Util
         }
     }
 }
+
+namespace Android.Content
+{
+    /// <summary>What StartActivity throws when no installed app handles the intent.</summary>
+    public class ActivityNotFoundException : Android.Util.AndroidRuntimeException
+    {
+        public ActivityNotFoundException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -456,7 +456,7 @@ namespace Velrivel.AppLogic.Base
 
                 // Forced to white whenever the bar equals Color1, even over a configured text
                 // colour, to keep text readable against a bar of that colour.
-                if (NavigationBarColor == App.Settings.Color1)
+                if (Equals(NavigationBarColor, App.Settings.Color1))
                 {
                     color = Colors.White;
                 }

@@ -23,6 +23,8 @@ namespace Velrivel.AppLogic.Base
 
         private static UsageStats instance = null;
 
+        private readonly object appLogMessagesLock = new object();
+
         /// <summary>
         /// Lazily creates one shared instance on first access; the public constructor can still
         /// create separate instances with their own queues.
@@ -101,7 +103,10 @@ namespace Velrivel.AppLogic.Base
                     new NameValuePair() { Key = "AppVersion", Value = Version.VersionNumber }                    
                 };
                 msgMsg.MetaData = metaData.ToArray();
-                AppLogMessages.Add(msgMsg);
+                lock (appLogMessagesLock)
+                {
+                    AppLogMessages.Add(msgMsg);
+                }
 
                 // Every new message triggers a send of the whole queue, so a batch is normally
                 // just this message plus any left over.
@@ -124,10 +129,13 @@ namespace Velrivel.AppLogic.Base
                 AppId = App.I.Config.AppId,
                 BranchId = App.BranchData.GetSelectedBranchIdInt()
             };
-            // The queue is copied before it is cleared, so the request keeps its messages; they
-            // are not requeued if the call fails.
-            requestMsg.Messages = AppLogMessages.ToArray();
-            AppLogMessages.Clear();
+            // The queue is copied before it is cleared, under one lock, so each message is sent
+            // once; they are not requeued if the call fails.
+            lock (appLogMessagesLock)
+            {
+                requestMsg.Messages = AppLogMessages.ToArray();
+                AppLogMessages.Clear();
+            }
             wcfClient.AppLogAsync(requestMsg);
             wcfClient.AppLogCompleted += (sender, e) =>
             {

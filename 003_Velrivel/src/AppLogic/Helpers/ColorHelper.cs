@@ -6,7 +6,7 @@ namespace Applogic.Helpers
     {
         /// <summary>
         /// Reads a configured colour written "r,g,b,a", each part 0-255 (the form Settings.HexConverter
-        /// reads); anything else gives null.
+        /// reads); fewer than four parts give null, a part that is not a number throws FormatException.
         /// </summary>
         public static Color GetColorForString(string rgba)
         {
