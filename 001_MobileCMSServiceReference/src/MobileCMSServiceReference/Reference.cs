@@ -205,7 +205,7 @@ namespace MobileCMSServiceReference {
     
         public bool IsAttachmentMessage
         {
-            get { return Attachments.Any(); }
+            get { return Attachments != null && Attachments.Any(); }
         }
     
         [System.Runtime.Serialization.DataMemberAttribute()]
