@@ -41,6 +41,7 @@ public class TriggerActionTests
 
         await TestApp.Eventually(() => faded.Opacity == 0);
         await TestApp.Eventually(() => slid.TranslationX == -80);
+        await TestApp.Eventually(() => slid.Opacity == 1);
     }
 
     [Fact]

@@ -21,8 +21,10 @@ namespace Velrivel.Forms
             visual.Opacity = 0;
             await Task.Delay(50);
             // Slides left by the element's own width, keeping its current vertical translation,
-            // over 250 ms.
-            await visual.TranslateTo(0-visual.Width, visual.TranslationY, 250, Microsoft.Maui.Easing.Linear);
+            // while fading back in, over 250 ms.
+            await Task.WhenAll(
+                visual.TranslateTo(0-visual.Width, visual.TranslationY, 250, Microsoft.Maui.Easing.Linear),
+                visual.FadeTo(1, 250, Microsoft.Maui.Easing.Linear));
         }
 
     }
