@@ -110,7 +110,7 @@ public sealed class AppLogicTests : IDisposable
         Use().AppType = AppType.MITEVO_CUSTOM;
         Assert.Equal("https://cmsstorage-partner.example/", logic.GetBlobStorageBaseUri());
         Assert.Equal("https://cmsstorage-partner-test.example/", logic.GetBlobStorageBaseUri(Environment.Test));
-        Assert.Equal("http://cms.partner.example/getcss.aspx?appid=3", CssHelper.CssUri);
+        Assert.Equal("https://cms.partner.example/getcss.aspx?appid=3", CssHelper.CssUri);
 
         logic.SetBlobStorageBaseUri("http://127.0.0.1:9/blobs/");
         Assert.Equal("http://127.0.0.1:9/blobs/", logic.GetBlobStorageBaseUri(Environment.Acceptance));

@@ -11,11 +11,10 @@ public static class CssHelper
     private static string GetDomain()
     {
         var domain = "https://cms.vendor.example";
-        // Apps counted by IsMiteVoApp get their stylesheet from the partner host over plain
-        // http.
+        // Apps counted by IsMiteVoApp get their stylesheet from the partner host.
         if(App.Logic.IsMiteVoApp()) 
         {
-            domain = "http://cms.partner.example";
+            domain = "https://cms.partner.example";
         }
         return domain;
     }
