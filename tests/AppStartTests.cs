@@ -54,6 +54,10 @@ public class AppStartTests
         await TestApp.Eventually(() => StandInDevice.ShownAlerts.Any(a => a.Message == "The payment succeeded. Thank you!" && a.Cancel == "OK"));
         Assert.NotSame(basket, App.Shop.SyxWebshopBasket);
         Assert.Equal(2, StandInDevice.ShownAlerts.Count(a => a.Message.StartsWith("The payment")));
+
+        // A browser's link names no package.
+        TestApp.Host.Deliver(Link("quasatoapp://pay?orderStatusId=-80", null));
+        await TestApp.Eventually(() => StandInDevice.ShownAlerts.Any(a => a.Message == "The payment has expired."));
     }
 
     [Fact]

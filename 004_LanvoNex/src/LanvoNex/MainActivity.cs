@@ -88,11 +88,11 @@ namespace LanvoNex
 
             return;
         }
-        // Only intents that have extras and name this app's package are handled; any other intent
-        // is ignored.
+        // Only intents that have extras and do not name another app's package are handled; any
+        // other intent is ignored.
         private static void HandleIntent(Intent? intent)
         {
-            if (intent == null || intent.Extras == null || intent.Package != AppInfo.Current.PackageName)
+            if (intent == null || intent.Extras == null || (intent.Package != null && intent.Package != AppInfo.Current.PackageName))
             {
                 return;
             }

@@ -175,7 +175,7 @@ namespace Velrivel.App.Droid.PushControls
             // ClearTask restarts MainActivity on a fresh task, so the extras below reach a new
             // activity instance.
             intent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
-            // MainActivity handles only intents that name this app's package.
+            // MainActivity ignores intents that name another app's package.
             intent.SetPackage(Android.App.Application.Context.PackageName);
 
             intent.PutExtra("fromNotification", true);
