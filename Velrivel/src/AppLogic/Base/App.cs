@@ -106,8 +106,7 @@ namespace Velrivel.AppLogic.Base
             {
                 // Resolved on every access, not cached; returns whatever the dependency service
                 // has registered.
-                var result = DependencyService.Get<IAppConfig>();
-                return result;
+                return DependencyService.Get<IAppConfig>();
             }
         }
     }

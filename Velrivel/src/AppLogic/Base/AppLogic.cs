@@ -53,15 +53,15 @@ public class AppLogic
     /// An explicit Test or Acceptance choice wins; AppConfig defers to the app settings, where the
     /// test flag is checked before the acceptance flag, so with both "1" test is used.
     /// </summary>
-    public string GetBlobStorageBaseUri(Enums.Environment envionment = Enums.Environment.AppConfig)
+    public string GetBlobStorageBaseUri(Enums.Environment environment = Enums.Environment.AppConfig)
     {   
-        if(envionment == Enums.Environment.Test ||
-            (envionment == Enums.Environment.AppConfig && DataHelper.GetAppConfigSetting("AppUseTestEnvironment") == "1"))
+        if(environment == Enums.Environment.Test ||
+            (environment == Enums.Environment.AppConfig && DataHelper.GetAppConfigSetting("AppUseTestEnvironment") == "1"))
         {
             return this.GetTestBlobStorageBaseUri();
         }
-        else if (envionment == Enums.Environment.Acceptance ||
-            (envionment == Enums.Environment.AppConfig && DataHelper.GetAppConfigSetting("AppUseAcceptationEnvironment") == "1"))
+        else if (environment == Enums.Environment.Acceptance ||
+            (environment == Enums.Environment.AppConfig && DataHelper.GetAppConfigSetting("AppUseAcceptationEnvironment") == "1"))
         {
             return this.GetAcceptanceBlobStorageBaseUri();
         }

@@ -160,12 +160,12 @@ namespace Velrivel.AppLogic.Base
         public DateTime? GetDateTime(string key)
         {
             var val = GetString(key);
-            long longBinaryValue;
+            long ticks;
             // Returns null when the key is missing, blank or holds text that is not a whole
             // number, so callers can tell "never set" from a real date.
-            if (!string.IsNullOrWhiteSpace(val) && long.TryParse(val, out longBinaryValue))
+            if (!string.IsNullOrWhiteSpace(val) && long.TryParse(val, out ticks))
             {
-                return new DateTime(longBinaryValue);
+                return new DateTime(ticks);
             }
 
             return null;

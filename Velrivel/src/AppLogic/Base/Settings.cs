@@ -154,7 +154,7 @@ namespace Velrivel.AppLogic.Base
         public bool ProfileListShowBirthday { get { return App.Logic.GetBoolValue("ProfileListShowBirthday", false); } }
         public static string EnablePhotoDownload = "EnablePhotoDownload";
         public static string AndroidUsePdf = "AndroidUsePdf";
-        public static string DisableDowloadSetting = "DisableDownload";
+        public static string DisableDownloadSetting = "DisableDownload";
         public static string CustomUriName = "CustomUriName";
         public bool DisableGroupChats { get { return App.Logic.GetBoolValue("DisableGroupChats", false); } }
         public static string LoadContainerIconsFromBlob = "LoadContainerIconsFromBlob";
@@ -273,17 +273,17 @@ namespace Velrivel.AppLogic.Base
         /// A value of 0 stands for unset and maps to template 1; the header template below defaults
         /// to 3 instead.
         /// </summary>
-        public int TimeLineMenuTemplate { get { var bt = App.Logic.GetIntValue("TimeLineMenuTemplate"); return bt == 0 ? 1 : bt; } }
-        public int TimeLineHeaderTemplate { get { var bt = App.Logic.GetIntValue("TimeLineHeaderTemplate"); return bt == 0 ? 3 : bt; } }
-        public int ClassboardItemTemplate { get { var bt = App.Logic.GetIntValue("ClassboardItemTemplate"); return bt == 0 ? 1 : bt; } }
-        public int ClassboardDetailTemplate { get { var bt = App.Logic.GetIntValue("ClassboardDetailTemplate"); return bt == 0 ? 1 : bt; } }
+        public int TimeLineMenuTemplate { get { var template = App.Logic.GetIntValue("TimeLineMenuTemplate"); return template == 0 ? 1 : template; } }
+        public int TimeLineHeaderTemplate { get { var template = App.Logic.GetIntValue("TimeLineHeaderTemplate"); return template == 0 ? 3 : template; } }
+        public int ClassboardItemTemplate { get { var template = App.Logic.GetIntValue("ClassboardItemTemplate"); return template == 0 ? 1 : template; } }
+        public int ClassboardDetailTemplate { get { var template = App.Logic.GetIntValue("ClassboardDetailTemplate"); return template == 0 ? 1 : template; } }
         public string ClassBoardAlternateColor1 { get { return App.Logic.GetValue("ClassBoardAlternateColor1"); } }
         public string ClassBoardAlternateColor2 { get { return App.Logic.GetValue("ClassBoardAlternateColor2"); } }
         public string ClassBoardBackgroundImageStart1 { get { return App.Logic.GetValue("ClassBoardBackgroundImageStart1"); } }
         public string ClassBoardBackgroundImageEnd1 { get { return App.Logic.GetValue("ClassBoardBackgroundImageEnd1"); } }
         public string ClassBoardBackgroundImageStart2 { get { return App.Logic.GetValue("ClassBoardBackgroundImageStart2"); } }
         public string ClassBoardBackgroundImageEnd2 { get { return App.Logic.GetValue("ClassBoardBackgroundImageEnd2"); } }
-        public int ApprovalItemTemplate { get { var bt = App.Logic.GetIntValue("ApprovalItemTemplate"); return bt == 0 ? 1 : bt; } }
+        public int ApprovalItemTemplate { get { var template = App.Logic.GetIntValue("ApprovalItemTemplate"); return template == 0 ? 1 : template; } }
         public bool HidePushReceivedPopup { get { return App.Logic.GetBoolValue("HidePushReceivedPopup", false); } }
 
         /// <summary>
@@ -307,10 +307,10 @@ namespace Velrivel.AppLogic.Base
         {
             get
             {
-                var colorTop = App.Logic.GetValue("ContainerGradientBottom");
-                if (String.IsNullOrEmpty(colorTop))
+                var colorBottom = App.Logic.GetValue("ContainerGradientBottom");
+                if (String.IsNullOrEmpty(colorBottom))
                     return Color2;
-                return ColorHelper.GetColorForString(colorTop);
+                return ColorHelper.GetColorForString(colorBottom);
             }
         }
         public Color Color1 { get { return ColorHelper.GetColorForString(App.Logic.GetValue("AppColor1")); } }
@@ -403,23 +403,23 @@ namespace Velrivel.AppLogic.Base
             {
 
                 var color = Color3;
-                var getSetting = App.Logic.GetValue(NavigationBarColorSetting);
+                var settingValue = App.Logic.GetValue(NavigationBarColorSetting);
 
-                var getDesignPackage = App.Logic.GetValue(DesignPackage);
+                var designPackage = App.Logic.GetValue(DesignPackage);
 
                 // TryParse leaves 0 on a missing or unparsable value, so section colouring stays
                 // off by default.
-                Int32.TryParse(App.Logic.GetValue(PreserveSectionColor), out var boolVal);
-                bool saveSectionColor = boolVal > 0;
+                Int32.TryParse(App.Logic.GetValue(PreserveSectionColor), out var preserveSectionColorValue);
+                bool preserveSectionColor = preserveSectionColorValue > 0;
 
                 //Prioritize section color than setting value from backoffice
-                if (!String.IsNullOrEmpty(getSetting) && !saveSectionColor)
+                if (!String.IsNullOrEmpty(settingValue) && !preserveSectionColor)
                 {
-                    color = ColorHelper.GetColorForString(getSetting);
+                    color = ColorHelper.GetColorForString(settingValue);
                 }
 
                 ///Apply section color if settings are true 
-                else if (getDesignPackage.Contains("gold") && (saveSectionColor && SectionBackColorForNavBar != null))
+                else if (designPackage.Contains("gold") && (preserveSectionColor && SectionBackColorForNavBar != null))
                 {
                     // A fully transparent section colour counts as unset and falls back to the
                     // configured string.
@@ -429,7 +429,7 @@ namespace Velrivel.AppLogic.Base
                     }
                     else
                     {
-                        color = ColorHelper.GetColorForString(getSetting);
+                        color = ColorHelper.GetColorForString(settingValue);
                     }
 
                 }
@@ -510,16 +510,16 @@ namespace Velrivel.AppLogic.Base
         /// Takes a comma-separated "r,g,b,a" string and returns hex in alpha-first order, e.g.
         /// "255,0,128,255" gives "FFFF0080".
         /// </summary>
-        public string HexConverter(string rectcolor)
+        public string HexConverter(string rgba)
         {
-            var color = rectcolor.Split(',');
+            var parts = rgba.Split(',');
 
             // Fewer than four parts returns null; a null input throws on Split, and parts outside
             // 0–255 or non-numeric make Convert.ToByte throw.
-            if (color.Length < 4)
+            if (parts.Length < 4)
                 return null;
 
-            return Convert.ToByte(color[3].Trim()).ToString("X2") + Convert.ToByte(color[0].Trim()).ToString("X2") + Convert.ToByte(color[1].Trim()).ToString("X2") + Convert.ToByte(color[2].Trim()).ToString("X2");
+            return Convert.ToByte(parts[3].Trim()).ToString("X2") + Convert.ToByte(parts[0].Trim()).ToString("X2") + Convert.ToByte(parts[1].Trim()).ToString("X2") + Convert.ToByte(parts[2].Trim()).ToString("X2");
         }
     }
 }

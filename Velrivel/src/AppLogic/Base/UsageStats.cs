@@ -76,7 +76,7 @@ namespace Velrivel.AppLogic.Base
                     return;
                 }
 
-                AppLogRequest.AppLogMessage msgMsg = new AppLogRequest.AppLogMessage()
+                AppLogRequest.AppLogMessage logMessage = new AppLogRequest.AppLogMessage()
                 {
                     DeviceId = UserData.GetStringWithoutPrefix(LocalData.DEVICEID),
                     Date = DateTime.UtcNow,
@@ -88,11 +88,11 @@ namespace Velrivel.AppLogic.Base
                 // empty string.
                 if (!string.IsNullOrEmpty(sectionId))
                 {
-                    msgMsg.SectionId = sectionId;
+                    logMessage.SectionId = sectionId;
                 }
                 if (!string.IsNullOrEmpty(subSectionId))
                 {
-                    msgMsg.SubSectionId = subSectionId;
+                    logMessage.SubSectionId = subSectionId;
                 }
                 List<NameValuePair> metaData = new List<NameValuePair>()
                 {
@@ -102,10 +102,10 @@ namespace Velrivel.AppLogic.Base
                     new NameValuePair() { Key = "Culture", Value = System.Globalization.CultureInfo.CurrentUICulture.Name },
                     new NameValuePair() { Key = "AppVersion", Value = Version.VersionNumber }                    
                 };
-                msgMsg.MetaData = metaData.ToArray();
+                logMessage.MetaData = metaData.ToArray();
                 lock (appLogMessagesLock)
                 {
-                    AppLogMessages.Add(msgMsg);
+                    AppLogMessages.Add(logMessage);
                 }
 
                 // Every new message triggers a send of the whole queue, so a batch is normally

@@ -7,6 +7,6 @@ namespace Velrivel.AppLogic.Base.Interface
    /// </summary>
    public interface ILocalization
     {
-        void SetCulture(Branch culture);
+        void SetCulture(Branch branch);
     }
 }
