@@ -57,7 +57,7 @@ namespace LanvoNex
             {
                 // API 31 added a system night-mode setting for each app; older versions only take
                 // the AppCompat default. Both paths force light mode.
-                if ((int)global::Android.OS.Build.VERSION.SdkInt >= 31)
+                if (global::Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.S)
                 {
 
                     UiModeManager uiModeManager = (UiModeManager)GetSystemService(Android.Content.Context.UiModeService);
@@ -129,7 +129,7 @@ namespace LanvoNex
             try
             {
                 //convert the dictionary to a JSON string
-                string json = System.Text.Json.JsonSerializer.Serialize(dictionary, (JsonSerializerOptions)null);
+                string json = System.Text.Json.JsonSerializer.Serialize(dictionary);
 
                 //write the JSON string to the file
                 System.IO.File.WriteAllText(filePath, json);

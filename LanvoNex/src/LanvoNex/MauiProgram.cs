@@ -132,10 +132,10 @@ namespace LanvoNex
                 {
                     // Every activity result is forwarded, whatever the request code; MSAL only
                     // acts on results from its own requests.
-                    platform.OnActivityResult((activity, rc, result, data) =>
+                    platform.OnActivityResult((activity, requestCode, resultCode, data) =>
                     {
                         Microsoft.Identity.Client.AuthenticationContinuationHelper
-                            .SetAuthenticationContinuationEventArgs(rc, result, data);
+                            .SetAuthenticationContinuationEventArgs(requestCode, resultCode, data);
                     });
                     // Runtime permission answers go back to the helper that asked for them.
                     platform.OnRequestPermissionsResult((activity, requestCode, permissions, grantResults) =>

@@ -1,4 +1,5 @@
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
 using Android.Provider;
 using Android.Widget;
@@ -17,7 +18,7 @@ public class CalendarService : ICalendarService
     private const string accountType = "LOCAL";
     private const string syncedItemsKey = "SyncedItems";
     private const string syncedAgendasKey = "SyncedAgendas";
-    private const string SyncedAgendasKey = "SyncedAgendasWithInformation";
+    private const string syncedAgendasInformationKey = "SyncedAgendasWithInformation";
     private bool isSyncing;
 
     public class SavedAgendaInformation
@@ -58,7 +59,7 @@ public class CalendarService : ICalendarService
         {
             // Below API level 31 a refused permission ends the call silently. From 31 on, the user
             // gets a toast pointing to the phone settings, in Dutch when the UI language is Dutch.
-            if ((int)Build.VERSION.SdkInt < 31)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.S)
             {
                 return;
             }
@@ -78,15 +79,15 @@ public class CalendarService : ICalendarService
     {
         // CheckSelfPermission returns -1 when denied. This background resync never asks for
         // permission; it just skips all work.
-        if ((int)ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.WriteCalendar) == -1 ||
-            (int)ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.ReadCalendar) == -1)
+        if (ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.WriteCalendar) == Permission.Denied ||
+            ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.ReadCalendar) == Permission.Denied)
         {
             return;
         }
 
         // Holds every section that has been synced at least once, so all of them are refreshed
         // together.
-        var sectionsInformation = GetSyncAgendasInformation();
+        var sectionsInformation = GetSyncedAgendasInformation();
 
         if (sectionsInformation == null)
         {
@@ -141,7 +142,7 @@ public class CalendarService : ICalendarService
                 if (items != null)
                     SyncContentItems(items.OfType<Velrivel.Views.Objects.ContentItem>(), agendaId, categoryContribId);
 
-                var savedSectionsInformation = GetSyncAgendasInformation();
+                var savedSectionsInformation = GetSyncedAgendasInformation();
                 if (savedSectionsInformation == null)
                 {
                     savedSectionsInformation = new List<SavedAgendaInformation>();
@@ -154,7 +155,7 @@ public class CalendarService : ICalendarService
                 {
                     savedSectionsInformation.Add(new SavedAgendaInformation { AppId = appId, BranchId = branchId, CategoryContribId = categoryContribId,
                         CategoryName = categoryName, SectionId = sectionId, SectionName = sectionName });
-                    SetSyncedAgendasInformaiton(savedSectionsInformation);
+                    SetSyncedAgendasInformation(savedSectionsInformation);
                 }
 
                 lock (isSyncingLock)
@@ -175,8 +176,8 @@ public class CalendarService : ICalendarService
     private void ExecuteSync(int appId, int? branchId, string sectionId, string sectionName, string categoryName, int? categoryContribId,
         Action done)
     {
-        if ((int)ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.WriteCalendar) == -1 ||
-            (int)ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.ReadCalendar) == -1)
+        if (ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.WriteCalendar) == Permission.Denied ||
+            ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.ReadCalendar) == Permission.Denied)
         {
             RequestPermissionsHelper.RequestPermissions(new [] { global::Android.Manifest.Permission.WriteCalendar, global::Android.Manifest.Permission.ReadCalendar }, permissionsGranted  =>
             {
@@ -216,7 +217,7 @@ public class CalendarService : ICalendarService
                 if (items != null)
                     SyncContentItems(items.OfType<Velrivel.Views.Objects.ContentItem>(), agendaId, categoryContribId);
 
-                var savedSectionsInformation = GetSyncAgendasInformation();
+                var savedSectionsInformation = GetSyncedAgendasInformation();
                 if (savedSectionsInformation == null)
                 {
                     savedSectionsInformation = new List<SavedAgendaInformation>();
@@ -227,7 +228,7 @@ public class CalendarService : ICalendarService
                 {
                     savedSectionsInformation.Add(new SavedAgendaInformation { AppId = appId, BranchId = branchId, CategoryContribId = categoryContribId,
                         CategoryName = categoryName, SectionId = sectionId, SectionName = sectionName });
-                    SetSyncedAgendasInformaiton(savedSectionsInformation);
+                    SetSyncedAgendasInformation(savedSectionsInformation);
                 }
 
                 lock (isSyncingLock)
@@ -247,7 +248,7 @@ public class CalendarService : ICalendarService
     /// </summary>
     private void SyncContentItems(IEnumerable<Velrivel.Views.Objects.ContentItem> items, int agendaId, int? categoryContribId = null)
     {
-        var syncedItems = GetSyncedItemsHash(agendaId) ?? new Dictionary<int, Guid>();
+        var syncedItems = GetSyncedItems(agendaId) ?? new Dictionary<int, Guid>();
 
         var contentItems = items;
         // With a category set, only items linked to that category contribution are kept. All later
@@ -263,13 +264,13 @@ public class CalendarService : ICalendarService
             syncedItems.Add(syncedItemToAdd.DataId, Guid.NewGuid());
         }
 
-        var joined = contentItems.Join(syncedItems, x => x.DataId, x => x.Key, (x, y) => (contentItem: x, hashset: y));
+        var joined = contentItems.Join(syncedItems, x => x.DataId, x => x.Key, (x, y) => (contentItem: x, syncedEntry: y));
 
         // Stored entries whose DataId is not among the current items are collected up front with
         // ToList. Their events are deleted and they leave the map after the loop.
         var syncedItemsToRemove = syncedItems.Where(x => !contentItems.Any(y => y.DataId == x.Key)).ToList();
 
-        foreach (var (contentItem, hashset) in joined)
+        foreach (var (contentItem, syncedEntry) in joined)
         {
             var start = DateTime.Now;
             // Dates use the form "05-03-2024 14:30". An item whose start does not parse gets no
@@ -290,7 +291,7 @@ public class CalendarService : ICalendarService
                     }
                 }
 
-                AddToCalendar(hashset.Value, agendaId, start, contentItem.Title, contentItem.Body, contentItem.Title, end );
+                AddToCalendar(syncedEntry.Value, agendaId, start, contentItem.Title, contentItem.Body, contentItem.Title, end );
             }
         }
 
@@ -301,19 +302,17 @@ public class CalendarService : ICalendarService
         }
 
         // The map is written back once, after all calendar writes.
-        SetSyncedItemsHash(agendaId, syncedItems);
+        SetSyncedItems(agendaId, syncedItems);
     }
 
-    private List<SavedAgendaInformation> GetSyncAgendasInformation()
+    private List<SavedAgendaInformation> GetSyncedAgendasInformation()
     {
-        // This key differs from syncedAgendasKey only by letter case. They hold different data and
-        // must stay distinct.
-        return App.LocalData.GetObject<List<SavedAgendaInformation>>(SyncedAgendasKey);
+        return App.LocalData.GetObject<List<SavedAgendaInformation>>(syncedAgendasInformationKey);
     }
 
-    private void SetSyncedAgendasInformaiton(List<SavedAgendaInformation> agendas)
+    private void SetSyncedAgendasInformation(List<SavedAgendaInformation> agendas)
     {
-        App.LocalData.SetObject(SyncedAgendasKey, agendas);
+        App.LocalData.SetObject(syncedAgendasInformationKey, agendas);
     }
 
     public Dictionary<string, List<string>> GetSyncedAgendas()
@@ -326,20 +325,20 @@ public class CalendarService : ICalendarService
         App.LocalData.SetObject(syncedAgendasKey, agendas);
     }
 
-    private Dictionary<int, Guid> GetSyncedItemsHash(int agendaId)
+    private Dictionary<int, Guid> GetSyncedItems(int agendaId)
     {
         return App.LocalData.GetObject<Dictionary<int, Guid>>(syncedItemsKey + agendaId);
     }
 
-    private void SetSyncedItemsHash(int agendaId, Dictionary<int, Guid> items)
+    private void SetSyncedItems(int agendaId, Dictionary<int, Guid> items)
     {
         App.LocalData.SetObject(syncedItemsKey + agendaId, items);
     }
 
     public void DeleteAgendas(MobileCMS_DTO.Objects.AppSection section)
     {
-        if ((int)ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.WriteCalendar) == -1 ||
-            (int)ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.ReadCalendar) == -1)
+        if (ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.WriteCalendar) == Permission.Denied ||
+            ContextCompat.CheckSelfPermission(Microsoft.Maui.ApplicationModel.Platform.AppContext, global::Android.Manifest.Permission.ReadCalendar) == Permission.Denied)
         {
             return;
         }
@@ -385,14 +384,14 @@ public class CalendarService : ICalendarService
         // Example: "News (Events)". With no category the name ends in a single space.
         var agendaNaam = sectionName + " " + (categoryName != null ? $"({categoryName})" : "");
 
-        ContentValues apdu = new ContentValues();
-        apdu.Put("_sync_id", syncId);
-        apdu.Put("account_name", accountName);
-        apdu.Put("account_type", accountType);
-        apdu.Put("calendar_displayName", agendaNaam);
-        apdu.Put("visible", 1);
-        apdu.Put("sync_events", 1);
-        apdu.Put("calendar_access_level", 200);
+        ContentValues calendarValues = new ContentValues();
+        calendarValues.Put("_sync_id", syncId);
+        calendarValues.Put("account_name", accountName);
+        calendarValues.Put("account_type", accountType);
+        calendarValues.Put("calendar_displayName", agendaNaam);
+        calendarValues.Put("visible", 1);
+        calendarValues.Put("sync_events", 1);
+        calendarValues.Put("calendar_access_level", 200);
 
         // The colour is read as hex, so "FF3366" becomes 0xFF3366. Anything that does not parse
         // gives 0.
@@ -401,13 +400,13 @@ public class CalendarService : ICalendarService
             colorValue = 0;
         }
 
-        apdu.Put("calendar_color", colorValue);
+        calendarValues.Put("calendar_color", colorValue);
         var uri = GetContentUri();
         // Update first and insert only when no row matched. The sync id is recorded only on
         // insert, so it is never listed twice.
-        if (Resolver.Update(uri, apdu, "_sync_id=?", new string[] { syncId }) <= 0)
+        if (Resolver.Update(uri, calendarValues, "_sync_id=?", new string[] { syncId }) <= 0)
         {
-            Resolver.Insert(uri, apdu);
+            Resolver.Insert(uri, calendarValues);
             var dictionary = GetSyncedAgendas();
             if (!dictionary.ContainsKey(sectionId))
             {
@@ -447,35 +446,35 @@ public class CalendarService : ICalendarService
         // require.
         start = new DateTime(start.Year, start.Month, start.Day, 0, 0, 0, DateTimeKind.Utc);
 
-        ContentValues apdu = new ContentValues();
-        apdu.Put("calendar_id", calendarId);
-        apdu.Put("uid2445", id.ToString());
+        ContentValues eventValues = new ContentValues();
+        eventValues.Put("calendar_id", calendarId);
+        eventValues.Put("uid2445", id.ToString());
 
         // All Day Events start at midnight instead of the specified time
-        apdu.Put("allDay", 1);
-        apdu.Put("dtstart", ToUnixEpoch(start));
+        eventValues.Put("allDay", 1);
+        eventValues.Put("dtstart", ToUnixEpoch(start));
         if (end.HasValue)
         {
             end = new DateTime(end.Value.Year, end.Value.Month, end.Value.Day, 0, 0, 0, DateTimeKind.Utc);
             // All-day events have an exclusive end. An end on 07-03 is written as 08-03 00:00 UTC,
             // so 07-03 is still shown.
-            apdu.Put("dtend", ToUnixEpoch(end.Value.AddDays(1)));
+            eventValues.Put("dtend", ToUnixEpoch(end.Value.AddDays(1)));
         }
         else
-            apdu.Put("dtend", ToUnixEpoch(start));
+            eventValues.Put("dtend", ToUnixEpoch(start));
 
-        apdu.Put("title", title);
+        eventValues.Put("title", title);
         if (description != null)
-            apdu.Put("description", description);
+            eventValues.Put("description", description);
         if (location != null)
-            apdu.Put("eventLocation", location);
+            eventValues.Put("eventLocation", location);
 
-        apdu.Put("eventTimezone", TimeZoneInfo.Utc.StandardName);
-        apdu.Put("eventEndTimezone", TimeZoneInfo.Utc.StandardName);
+        eventValues.Put("eventTimezone", TimeZoneInfo.Utc.StandardName);
+        eventValues.Put("eventEndTimezone", TimeZoneInfo.Utc.StandardName);
 
         // Upsert keyed on uid2445: the event is inserted only when no existing one was updated.
-        if (Resolver.Update(CalendarContract.Events.ContentUri, apdu, "uid2445=?", new string[] { id.ToString() }) < 1)
-            Resolver.Insert(CalendarContract.Events.ContentUri, apdu);
+        if (Resolver.Update(CalendarContract.Events.ContentUri, eventValues, "uid2445=?", new string[] { id.ToString() }) < 1)
+            Resolver.Insert(CalendarContract.Events.ContentUri, eventValues);
     }
 
     private void RemoveFromCalendar(Guid id)

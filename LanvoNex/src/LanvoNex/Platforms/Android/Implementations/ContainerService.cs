@@ -100,8 +100,7 @@ public class ContainerService : IContainerService
             {
                 // Caching is off so a changed icon on the server is fetched fresh.
                 webClient.CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore);
-                var splashImageUrl = url;
-                var imageBytes = webClient.DownloadData(splashImageUrl);
+                var imageBytes = webClient.DownloadData(url);
                 if (imageBytes != null && imageBytes.Length > 0)
                 {
                     imageBitmap = BitmapFactory.DecodeByteArray(imageBytes, 0, imageBytes.Length);

@@ -11,7 +11,7 @@ namespace Velrivel.App.Droid.PushControls
     public class FirebaseApplication : MauiApplication
     {
         private UserDataImplementation userData = new UserDataImplementation();
-        public FirebaseApplication(IntPtr handle, JniHandleOwnership transer) : base(handle, transer) { }
+        public FirebaseApplication(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
         protected override MauiApp CreateMauiApp() => LanvoNex.MauiProgram.CreateMauiApp();
 

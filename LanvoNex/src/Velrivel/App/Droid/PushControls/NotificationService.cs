@@ -60,18 +60,18 @@ namespace Velrivel.App.Droid.PushControls
         /// </summary>
         public void ShowForegroundNotification(IDictionary<string, object> data)
         {
-            Dictionary<string, string> mydata = new Dictionary<string, string>();
+            Dictionary<string, string> stringData = new Dictionary<string, string>();
             foreach (KeyValuePair<string, object> entry in data)
             {
-                mydata.Add(entry.Key, (entry.Value == null) ? "" : entry.Value.ToString());
+                stringData.Add(entry.Key, (entry.Value == null) ? "" : entry.Value.ToString());
             }
-            string title = mydata.TryGetValue("title", out string value) ? value.ToString() : String.Empty;
-            string message = mydata.TryGetValue("body", out string value2) ? value2.ToString() : String.Empty;
+            string title = stringData.TryGetValue("title", out string titleValue) ? titleValue : String.Empty;
+            string message = stringData.TryGetValue("body", out string bodyValue) ? bodyValue : String.Empty;
             if (String.IsNullOrEmpty(message))
             {
-                message = mydata.TryGetValue("alert", out string value3) ? value3.ToString() : String.Empty;
+                message = stringData.TryGetValue("alert", out string alertValue) ? alertValue : String.Empty;
             }
-            ShowNotification(title, message, mydata);
+            ShowNotification(title, message, stringData);
         }
 
         public void ShowNotification(string title, string body, IDictionary<string, string> data)
@@ -182,9 +182,9 @@ namespace Velrivel.App.Droid.PushControls
 
             // Copies every payload entry into the intent so the started activity can read the
             // deep-link keys.
-            foreach (var keyvaluepair in data.Keys)
+            foreach (var key in data.Keys)
             {
-                intent.PutExtra(keyvaluepair, data[keyvaluepair]);
+                intent.PutExtra(key, data[key]);
             }
 
             if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
