@@ -10,11 +10,11 @@ namespace Velrivel.Core
     /// </summary>
     public class Setting
     {
-        public Setting(string key, SettingType type, object currentval)
+        public Setting(string key, SettingType type, object defaultValue)
         {
             this.Key = key;
             this.SettingType = type;
-            this.SettingValue = currentval;
+            this.SettingValue = defaultValue;
         }
 
         public string Key { get; set; }

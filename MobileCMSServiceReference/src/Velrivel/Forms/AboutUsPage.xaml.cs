@@ -23,59 +23,59 @@ namespace Velrivel.Forms
             InitializeComponent();
 
             // This page's own assembly, where the embedded template resource is looked up.
-            var assembly = IntrospectionExtensions.GetTypeInfo(typeof(AboutUsPage)).Assembly;
+            var assembly = typeof(AboutUsPage).Assembly;
             AppConfig appConfig = DependencyService.Get<IAppConfig>().GetAppConfig();
             ILocalization localization = DependencyService.Get<ILocalization>();
             string content = ResourceLoader.GetEmbeddedResourceString(assembly, "Resources.templates.aboutus.html");
             // Fallback label, with empty copy, for any AppType not matched below.
-            string appTypeOws = "Velrivel";
+            string productLabel = "Velrivel";
             string aboutCopy = "";
             if (appConfig.AppType == AppType.Gym)
             {
-                appTypeOws = "Gym Apps";
+                productLabel = "Gym Apps";
                 aboutCopy = localization.GetString("about_gymapps");
             }
             if (appConfig.AppType == AppType.Bizz)
             {
-                appTypeOws = "LanvoNex";
+                productLabel = "LanvoNex";
                 aboutCopy = localization.GetString("about_business");
             }
             if (appConfig.AppType == AppType.Union)
             {
-                appTypeOws = "Verenigingen Apps";
+                productLabel = "Verenigingen Apps";
                 aboutCopy = localization.GetString("about_union");
             }
             // Milato deliberately shares the Gym label and the about_gymapps text.
             if (appConfig.AppType == AppType.Milato)
             {
-                appTypeOws = "Gym Apps";
+                productLabel = "Gym Apps";
                 aboutCopy = localization.GetString("about_gymapps");
             }
             if (appConfig.AppType == AppType.Recruitment)
             {
-                appTypeOws = "Recruit Apps";
+                productLabel = "Recruit Apps";
                 aboutCopy = localization.GetString("about_recruit");
             }
             if (appConfig.AppType == AppType.BuildingProjects)
             {
-                appTypeOws = "Nieuwbouw Apps";
+                productLabel = "Nieuwbouw Apps";
                 aboutCopy = localization.GetString("about_building");
             }
             if (appConfig.AppType == AppType.Swim)
             {
-                appTypeOws = "Zwem Apps";
+                productLabel = "Zwem Apps";
                 aboutCopy = localization.GetString("about_swim");
             }
             if (appConfig.AppType == AppType.Funeral)
             {
-                appTypeOws = "Prisarex";
+                productLabel = "Prisarex";
                 aboutCopy = localization.GetString("about_funeral");
             }
             aboutCopy += "<br /><br />";
             aboutCopy += "<strong>Velrivel B.V.</strong><br />";
             // The product label is passed as format argument 0 to the localized about_velrivel
             // string.
-            aboutCopy += string.Format(localization.GetString("about_velrivel"), appTypeOws);
+            aboutCopy += string.Format(localization.GetString("about_velrivel"), productLabel);
 
             // Square brackets in the template become curly braces before the HTML is handed to the
             // WebView.

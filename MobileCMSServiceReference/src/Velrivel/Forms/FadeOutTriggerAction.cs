@@ -18,8 +18,7 @@ namespace Velrivel.Forms
                "FadeOut",
                new Animation((d) =>
             {
-                var opacity = 1.0 - d;
-                visual.Opacity = opacity;
+                visual.Opacity = 1.0 - d;
 
             }),
                16,

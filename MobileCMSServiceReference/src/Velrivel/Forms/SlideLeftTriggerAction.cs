@@ -12,11 +12,11 @@ namespace Velrivel.Forms
 
         protected override void Invoke(VisualElement visual)
         {
-            this.FadeIn(visual);
+            this.SlideLeftAndFadeIn(visual);
 
         }
 
-        async void FadeIn(VisualElement visual)
+        async void SlideLeftAndFadeIn(VisualElement visual)
         {
             visual.Opacity = 0;
             await Task.Delay(50);

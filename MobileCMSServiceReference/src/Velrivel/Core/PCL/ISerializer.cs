@@ -5,7 +5,7 @@ namespace Velrivel.Core.PCL
         /// <summary>
         /// Returns object rather than T, so callers must cast the result themselves.
         /// </summary>
-        object DeserializeObject<T>(string obj);
+        object DeserializeObject<T>(string text);
         string SerializeObject<T>(T obj);
     }
 }

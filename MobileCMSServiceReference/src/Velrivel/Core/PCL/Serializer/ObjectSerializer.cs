@@ -75,14 +75,14 @@ namespace Velrivel.Core.PCL.Serializer
         }
 
 
-        public string SerializeObject<T>(T obj_)
+        public string SerializeObject<T>(T obj)
         {
             string output = "";
 
             XmlSerializer serializer = new XmlSerializer(typeof(T));
 
             StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, obj_);
+            serializer.Serialize(writer, obj);
             output = writer.ToString();
 
 
@@ -102,18 +102,18 @@ namespace Velrivel.Core.PCL.Serializer
         {
             System.Diagnostics.Debug.WriteLine("***** LOG *****" + s );
         }
-        public object DeserializeObject<T> (string obj, bool decompress )
+        public object DeserializeObject<T> (string text, bool decompress )
         {
             string input = string.Empty;
             if (decompress )
             {
                 try
                 {
-                    input = Decompress(obj);
+                    input = Decompress(text);
                 }
                 catch (Exception err)
                 {
-                    input = obj;
+                    input = text;
                     System.Diagnostics.Debug.WriteLine("Decompress fails" + err.Message);
                 }
 
@@ -121,7 +121,7 @@ namespace Velrivel.Core.PCL.Serializer
             }
             else
             {
-                input = obj;
+                input = text;
             }
             XmlReader xmlReader = XmlReader.Create(new StringReader(input));
             if (!Serializers.ContainsKey(typeof(T)))
@@ -144,18 +144,18 @@ namespace Velrivel.Core.PCL.Serializer
 
             return null;
         }
-        public object DeserializeObject<T>(string obj)
+        public object DeserializeObject<T>(string text)
         {
-            return this.DeserializeObject<T>(obj, true);
+            return this.DeserializeObject<T>(text, true);
         }
 
         private Dictionary<Type, object> Serializers;
 
 
-        public object DeserializeObjectNoDecompress<T>(string obj)
+        public object DeserializeObjectNoDecompress<T>(string text)
         {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
-            TextReader stream = new StringReader(obj);
+            TextReader stream = new StringReader(text);
             return serializer.Deserialize(stream);
         }
 
@@ -163,14 +163,14 @@ namespace Velrivel.Core.PCL.Serializer
 
         #region static preferences methods
 
-        public static string SerializePreferenceObject<T>(T obj_)
+        public static string SerializePreferenceObject<T>(T obj)
         {
             string output = "";
 
             XmlSerializer serializer = new XmlSerializer(typeof(T));
 
             StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, obj_);
+            serializer.Serialize(writer, obj);
             output = writer.ToString();
 
             try
@@ -209,18 +209,18 @@ namespace Velrivel.Core.PCL.Serializer
 
         #region static methods
 
-        public static T DeserializePreferenceObject<T>(string obj)
+        public static T DeserializePreferenceObject<T>(string text)
         {
-            return (T)DeserializePreferencesObject(typeof(T), obj);
+            return (T)DeserializePreferencesObject(typeof(T), text);
         }
 
-        public static object DeserializePreferencesObject(Type type, string obj)
+        public static object DeserializePreferencesObject(Type type, string text)
         {
-            XmlSerializer sd = GetSerializer(type);
+            XmlSerializer serializer = GetSerializer(type);
             string input = string.Empty;
             try
             {
-                input = DecompressPreferences(obj);
+                input = DecompressPreferences(text);
             }
             catch (Exception err)
             {
@@ -229,7 +229,7 @@ namespace Velrivel.Core.PCL.Serializer
 
             XmlTextReader xmlReader = new XmlTextReader(new StringReader(input));
             xmlReader.Normalization = false;
-            return sd.Deserialize(xmlReader);
+            return serializer.Deserialize(xmlReader);
         }
 
 
