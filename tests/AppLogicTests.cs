@@ -180,9 +180,20 @@ public sealed class AppLogicTests : IDisposable
     public async Task ExecReportsFailuresAsTextAndSwallowsThem()
     {
         var ran = false;
-        Exec.WithLog(() => { ran = true; throw new InvalidOperationException("lost"); });
+        var log = new StringWriter();
+        var console = Console.Out;
+        Console.SetOut(log);
+        try
+        {
+            Exec.WithLog(() => { ran = true; throw new InvalidOperationException("lost"); });
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
 
         Assert.True(ran);
+        Assert.Contains("lost", log.ToString());
         Assert.Equal("", Exec.WithLogAndMessage(() => { }));
         Assert.Contains("broken", Exec.WithLogAndMessage(() => throw new InvalidOperationException("broken")));
         Assert.Contains("late", await Exec.WithLogAndMessageAsync(async () => { await Task.Yield(); throw new InvalidOperationException("late"); }));

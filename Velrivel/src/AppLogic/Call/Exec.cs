@@ -3,7 +3,8 @@ namespace Velrivel.AppLogic.Call
     public class Exec
     {
         /// <summary>
-        /// Any exception from func is discarded; callers cannot tell success from failure.
+        /// Any exception from func is written to the console log and swallowed; callers cannot tell
+        /// success from failure.
         /// </summary>
         public static void WithLog(Action func)
         {
@@ -11,8 +12,9 @@ namespace Velrivel.AppLogic.Call
             {
                 func.Invoke();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.WriteLine(ex.ToString());
             }
         }
 
